@@ -1,0 +1,11 @@
+using Dalviza.ModuloPetShop.DAL.BancoDeDados.PostgreSQL;
+
+namespace Dalviza.ModuloPetShop.BLL.Entidades
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    class Relatorios
+    {
+    }
+}
