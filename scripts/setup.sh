@@ -1,0 +1,39 @@
+#!/usr/bin/env bash
+# Instala e inicia o que o programa e os testes usam: Mono, PostgreSQL (localhost), locale pt_BR.
+# Uso: source scripts/setup.sh (de test.sh e start.sh).
+set -euo pipefail
+
+PACOTES="mono-devel libgdiplus postgresql locales"
+faltando=""
+for p in $PACOTES; do dpkg -s "$p" >/dev/null 2>&1 || faltando="$faltando $p"; done
+if [ -n "$faltando" ]; then
+    apt-get update -qq
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $faltando >/dev/null
+fi
+
+if ! locale -a 2>/dev/null | grep -qi '^pt_BR.utf8$'; then
+    sed -i 's/^# *pt_BR.UTF-8 UTF-8/pt_BR.UTF-8 UTF-8/' /etc/locale.gen
+    grep -q '^pt_BR.UTF-8 UTF-8' /etc/locale.gen || echo 'pt_BR.UTF-8 UTF-8' >> /etc/locale.gen
+    locale-gen >/dev/null
+fi
+export LANG=pt_BR.UTF-8 MONO_IOMAP=all
+
+PG_VERSAO=$(ls /usr/lib/postgresql | sort -n | tail -1)
+pg_lsclusters -h | grep -q "^$PG_VERSAO main" || pg_createcluster "$PG_VERSAO" main >/dev/null
+pg_ctlcluster "$PG_VERSAO" main status >/dev/null 2>&1 || pg_ctlcluster "$PG_VERSAO" main start
+psql_pg() { su postgres -c "psql -v ON_ERROR_STOP=1 -qAt $*"; }
+[ "$(psql_pg "-c \"select 1 from pg_roles where rolname = 'petshop'\"")" = 1 ] ||
+    psql_pg "-c \"create role petshop login password 'petshop'\""
+
+# cria_banco NOME [--novo]: cria o banco com database/schema.sql e stubs/erp.sql;
+# com --novo, apaga e recria o que já existir.
+cria_banco() {
+    local raiz
+    raiz=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
+    if [ "${2:-}" = "--novo" ]; then psql_pg "-c \"drop database if exists $1 with (force)\""; fi
+    if [ "$(psql_pg "-c \"select 1 from pg_database where datname = '$1'\"")" != 1 ]; then
+        psql_pg "-c \"create database $1 owner petshop\""
+        PGPASSWORD=petshop psql -h localhost -U petshop -d "$1" -v ON_ERROR_STOP=1 -q \
+            -f "$raiz/database/schema.sql" -f "$raiz/stubs/erp.sql"
+    fi
+}
