@@ -3,7 +3,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 source scripts/setup.sh
-cria_banco petshop_test --novo
+cria_banco "$(grep -o 'Database=[a-z0-9_]*' tests/DalvizaModuloPetShop.Tests/App.config | head -1 | cut -d= -f2)" --novo
 
 dotnet build DalvizaModuloPetShop.sln -c Release -nologo -v q -clp:ErrorsOnly
 mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
