@@ -1,9 +1,9 @@
 #!/usr/bin/env bash
-# Instala e inicia o que o programa e os testes usam: Mono, PostgreSQL (localhost), locale pt_BR.
+# Instala e inicia o que o programa e os testes usam: Mono, PostgreSQL e MariaDB (localhost), locale pt_BR.
 # Uso: source scripts/setup.sh (de test.sh e start.sh).
 set -euo pipefail
 
-PACOTES="mono-devel libgdiplus postgresql locales"
+PACOTES="mono-devel libgdiplus postgresql mariadb-server locales"
 faltando=""
 for p in $PACOTES; do dpkg -s "$p" >/dev/null 2>&1 || faltando="$faltando $p"; done
 if [ -n "$faltando" ]; then
@@ -24,6 +24,15 @@ pg_ctlcluster "$PG_VERSAO" main status >/dev/null 2>&1 || pg_ctlcluster "$PG_VER
 psql_pg() { su postgres -c "psql -v ON_ERROR_STOP=1 -qAt $*"; }
 [ "$(psql_pg "-c \"select 1 from pg_roles where rolname = 'petshop'\"")" = 1 ] ||
     psql_pg "-c \"create role petshop login password 'petshop'\""
+
+# MariaDB: o substituto do servidor de licenças (stubs/bloqueio.sql, sempre recusa), criado se faltar.
+if ! mariadb-admin ping >/dev/null 2>&1; then
+    service mariadb start >/dev/null 2>&1 ||
+        { install -d -o mysql -g mysql /run/mysqld; (mysqld_safe >/dev/null 2>&1 &); }
+    for _ in $(seq 30); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; done
+fi
+[ -n "$(mariadb -N -e "show databases like 'bloqueio_test'")" ] ||
+    mariadb < "$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)/stubs/bloqueio.sql"
 
 # cria_banco NOME [--novo]: cria o banco com database/schema.sql e stubs/erp.sql;
 # com --novo, apaga e recria o que já existir.
