@@ -1,9 +1,10 @@
 #!/usr/bin/env bash
-# Instala e inicia o que o programa e os testes usam: Mono, PostgreSQL e MariaDB (localhost), locale pt_BR.
+# Instala e inicia o que o programa e os testes usam: Mono, PostgreSQL e MariaDB (localhost), locale pt_BR
+# e a impressora PDF do CUPS (fila PDF; os arquivos saem em ~/PDF).
 # Uso: source scripts/setup.sh (de test.sh e start.sh).
 set -euo pipefail
 
-PACOTES="mono-devel libgdiplus postgresql mariadb-server locales"
+PACOTES="mono-devel libgdiplus postgresql mariadb-server locales cups printer-driver-cups-pdf"
 faltando=""
 for p in $PACOTES; do dpkg -s "$p" >/dev/null 2>&1 || faltando="$faltando $p"; done
 if [ -n "$faltando" ]; then
@@ -17,6 +18,10 @@ if ! locale -a 2>/dev/null | grep -qi '^pt_BR.utf8$'; then
     locale-gen >/dev/null
 fi
 export LANG=pt_BR.UTF-8 MONO_IOMAP=all
+
+# A impressora: cupsd e a fila PDF (cups-pdf), que os relatórios usam pelas chaves impCobranca e impReceituario.
+pgrep -x cupsd >/dev/null || cupsd
+lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd
 
 PG_VERSAO=$(ls /usr/lib/postgresql | sort -n | tail -1)
 pg_lsclusters -h | grep -q "^$PG_VERSAO main" || pg_createcluster "$PG_VERSAO" main >/dev/null
