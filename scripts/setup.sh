@@ -4,7 +4,7 @@
 # Uso: source scripts/setup.sh (de test.sh e start.sh).
 set -euo pipefail
 
-PACOTES="mono-devel libgdiplus postgresql mariadb-server locales cups printer-driver-cups-pdf"
+PACOTES="mono-devel libgdiplus postgresql mariadb-server locales cups printer-driver-cups-pdf xvfb xauth"
 faltando=""
 for p in $PACOTES; do dpkg -s "$p" >/dev/null 2>&1 || faltando="$faltando $p"; done
 if [ -n "$faltando" ]; then
@@ -51,3 +51,9 @@ cria_banco() {
             -f "$raiz/database/schema.sql" -f "$raiz/stubs/erp.sql"
     fi
 }
+
+# Sem tela, as janelas vão para um Xvfb.
+if [ -z "${DISPLAY:-}" ]; then
+    export DISPLAY=:99
+    pgrep -f "Xvfb :99" >/dev/null || { Xvfb :99 -screen 0 1920x1080x24 >/dev/null 2>&1 & sleep 2; }
+fi

@@ -7,4 +7,4 @@ cria_banco "$(grep -o 'Database=[a-z0-9_]*' tests/DalvizaModuloPetShop.Tests/App
 
 dotnet build DalvizaModuloPetShop.sln -c Release -nologo -v q -clp:ErrorsOnly
 mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
-    tests/DalvizaModuloPetShop.Tests/bin/Release/net48/DalvizaModuloPetShop.Tests.dll "$@"
+    tests/DalvizaModuloPetShop.Tests/bin/Release/net48/DalvizaModuloPetShop.Tests.dll -noshadow "$@"

@@ -506,10 +506,10 @@ namespace Dalviza.ModuloPetShop.Forms
         {
             if (dgvAgendamentosPorAnimal != null)
             {
-                dgvAgendamentosPorAnimal.Columns["totalServico"].DefaultCellStyle.Alignment =
+                dgvAgendamentosPorAnimal.Columns["totalservico"].DefaultCellStyle.Alignment =
                     DataGridViewContentAlignment.MiddleRight;
                 // "C2" formats totals as current-culture currency with two decimals.
-                dgvAgendamentosPorAnimal.Columns["totalServico"].DefaultCellStyle.Format = "C2";
+                dgvAgendamentosPorAnimal.Columns["totalservico"].DefaultCellStyle.Format = "C2";
             }
         }
     }

@@ -1,0 +1,10 @@
+#!/usr/bin/env bash
+# Inicia o programa: prepara o ambiente e o banco petshop (criado na primeira vez), compila e abre o login.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+source scripts/setup.sh
+cria_banco petshop
+
+dotnet build 001_DalvizaModuloPetShopForms/DalvizaModuloPetShopForms.csproj -c Release -nologo -v q -clp:ErrorsOnly
+cd 001_DalvizaModuloPetShopForms/bin/Release/net48
+exec mono DalvizaModuloPetShop.exe
