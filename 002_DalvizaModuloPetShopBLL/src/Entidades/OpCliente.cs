@@ -62,14 +62,13 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         }
 
         /// <summary>
-        /// Binds the full client detail set before Deletar, so the delete query finds its
-        /// parameters on the shared command.
+        /// Binds IdCliente as @idcliente, the one parameter the delete query reads, before Deletar.
         /// </summary>
         public int ExcluiCliente(Cliente objCliente)
         {
             try
             {
-                objCliente.AdicionaDetalheCliente(objCliente);
+                PostgreSqlBase.Command.Parameters.AddWithValue("@idcliente", objCliente.IdCliente);
             }
             catch (Exception ex)
             {
