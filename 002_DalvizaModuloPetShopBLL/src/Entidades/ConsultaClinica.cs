@@ -44,7 +44,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             PostgreSqlBase.Command.Parameters.AddWithValue("iddonopet",ent.IdDonoPet);
             PostgreSqlBase.Command.Parameters.AddWithValue("nomedonopet",ent.NomeDonoPet);
             PostgreSqlBase.Command.Parameters.AddWithValue("anaminesia",ent.Anaminesia);
-            PostgreSqlBase.Command.Parameters.AddWithValue("dataconsula",ent.DataConsulta);
+            PostgreSqlBase.Command.Parameters.AddWithValue("dataconsulta",ent.DataConsulta);
             PostgreSqlBase.Command.Parameters.AddWithValue("horaconsulta",ent.HoraConsulta);
             PostgreSqlBase.Command.Parameters.AddWithValue("diagnostico",ent.Diagnostico);
             // Status is bound under "status", and the insert text has no placeholder with that
