@@ -25,4 +25,4 @@ INSERT INTO tb041 (codigo, t1_text4, margem1, campo5) VALUES
 INSERT INTO tb009 (t1_text2) VALUES ('Geral'), ('Clinica');
 INSERT INTO tb019 (t1_text3) VALUES ('Dinheiro'), ('Cartao');
 
-INSERT INTO tb_petshopparametro (descricao, quantidade, prazo) VALUES ('MENSAL', 4, 7), ('AVULSO', 1, 0);
+INSERT INTO tb_petshopparametro (descricao, quantidade, prazo) VALUES ('Mensal', 4, 7), ('Quinzenal', 2, 14);

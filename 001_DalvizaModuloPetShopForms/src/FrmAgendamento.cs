@@ -201,7 +201,7 @@ namespace Dalviza.ModuloPetShop.Forms
             try
             {
                 //VALIDAÇÃO DOS CAMPOS
-                if (lblOperAgendamento.Text != "Exclusao")
+                if (lblOperAgendamento.Text != "Exclusão")
                 {
                     NomePet = this.txtAnimal.Text;
                     
@@ -817,10 +817,11 @@ namespace Dalviza.ModuloPetShop.Forms
                 _objAgendamento.IdDono = Convert.ToInt32(dgvAgendamento.CurrentRow.Cells["codigodonoagendado"].Value.ToString());
                 _objAgendamento.IdPet = Convert.ToInt32(IdAnimal);
                 _objAgendamento.NomeDono = dgvAgendamento.CurrentRow.Cells["nomedonoagendado"].Value.ToString().ToUpper();
+                _objAgendamento.TotalAgendamento = Convert.ToDouble(dgvAgendamento.CurrentRow.Cells["Column1"].Value);
             }
-            _objAgendamento.NomePet = txtAnimal.Text.ToUpper();
+            _objAgendamento.NomePet = NomePet.ToUpper();
             _objAgendamento.TipoAgendamento = Atendimento.ToUpper();
-            _objAgendamento.Pacote = cmbPacote.Text;
+            _objAgendamento.Pacote = Plano;
             _objAgendamento.Status = "Aguardando";
             _objAgendamento.Obs = Obs;
             _objAgendamento.PesoPet = "0,00";
@@ -991,16 +992,19 @@ namespace Dalviza.ModuloPetShop.Forms
 
                 if (cmbTipoAtendimento.Text == "Veterinário")
                 {
-                    txtObservacao.Text = dgvAgendamento.CurrentRow.Cells["obs"].Value.ToString();
+                    txtObservacao.Text = dgvAgendamento.CurrentRow.Cells["observacao"].Value.ToString();
                 }
                 cmbPacote.Text = dgvAgendamento.CurrentRow.Cells["Pacote"].Value.ToString();
                 IdAgendamento = dgvAgendamento.CurrentRow.Cells["id"].Value.ToString();
+                IdAnimal = dgvAgendamento.CurrentRow.Cells["idpet"].Value.ToString();
             }
             this.mskHorario.Focus();
             string sqlService = "select descricao from tb_petshopservicoadicionado where idagendamento = @idagendamento";
             var ds = new DataTable();
             try
             {
+                Connection = new NpgsqlConnection(new Dalviza.ModuloPetShop.DAL.Utilitarios.StringConnection().StringParse01());
+                new PostgreSqlBase().OpenConnection(ref Connection);
                 if (Connection.State.ToString() == "Open")
                 {
                     var sdaService = new NpgsqlDataAdapter(sqlService, Connection);

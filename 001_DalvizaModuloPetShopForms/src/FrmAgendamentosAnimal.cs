@@ -196,7 +196,7 @@ namespace Dalviza.ModuloPetShop.Forms
             // DataPropertyName, such as coddono from "iddono" and totalservico from
             // "totalagendamento".
             dgvAgendamentosPorAnimal.AutoGenerateColumns = false;
-            dgvAgendamentosPorAnimal.DataSource = _objAgendAnimal.PesquisaAgendamento(dataini, datafinal, nomeAnimal, cpfPesquisa, nomeDono, plano);
+            dgvAgendamentosPorAnimal.DataSource = _objAgendAnimal.PesquisaAgendamento(dataini, datafinal, nomeAnimal, nomeDono, plano, cpfPesquisa);
         }
 
         private void LimpaCampos()

@@ -16,7 +16,7 @@ namespace DalvizaModuloPetShop.Tests
             Banco.Limpa();
         }
 
-        // Limpa não apaga planos: os criados aqui saem, ficam só MENSAL e AVULSO.
+        // Limpa não apaga planos: os criados aqui saem, ficam só Mensal e Quinzenal.
         public void Dispose()
         {
             Banco.Escalar("delete from tb_petshopparametro where id > 2");
@@ -103,7 +103,7 @@ namespace DalvizaModuloPetShop.Tests
             plano.SelecionaPorIdParam();
             plano.StartReader();
 
-            Assert.Equal("AVULSO", plano.Reader["descricao"]);
+            Assert.Equal("Quinzenal", plano.Reader["descricao"]);
         }
 
         [Fact]

@@ -114,7 +114,7 @@ namespace DalvizaModuloPetShop.Tests
                 Telas.Espera();
                 Telas.Clique(Telas.Controle<Button>(agenda, "btnAdd"));
                 Telas.Controle<ComboBox>(agenda, "cmbTipoAtendimento").Text = "Banho e Tosa";
-                Telas.Controle<ComboBox>(agenda, "cmbPacote").Text = "MENSAL";
+                Telas.Controle<ComboBox>(agenda, "cmbPacote").Text = "Mensal";
                 Telas.Clique(Telas.Controle<PictureBox>(agenda, "btnAddProduto"));
                 Telas.Clique(Telas.Controle<PictureBox>(agenda, "btnAttGrid"));
 

@@ -66,7 +66,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
 
         public DataTable PesquisaAgendamento(DateTime? datainicial, DateTime? dataf, string nomeanimal, string nomedono, string pacote, string codigodono)
         {
-            _dt = Preenche(RetornaQueryPesquisaAgendAnimal(datainicial, dataf, nomeanimal, codigodono, nomedono));
+            _dt = Preenche(RetornaQueryPesquisaAgendAnimal(datainicial, dataf, nomeanimal, nomedono, pacote));
             // Returns null instead of an empty table when nothing matched, so callers must check
             // for null.
             return HasFill(_dt) ? _dt : null;
