@@ -395,6 +395,7 @@ namespace Dalviza.ModuloPetShop.Forms
             int selecionados = 0;
             if (dgvAgendamentosPorAnimal.Columns[e.ColumnIndex].Name == "liberado")
             {
+                dgvAgendamentosPorAnimal.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 for (int i = 0; i < dgvAgendamentosPorAnimal.RowCount; i++)
                 {
                     if (Convert.ToBoolean(dgvAgendamentosPorAnimal.Rows[i].Cells["liberado"].Value))

@@ -29,7 +29,7 @@ namespace DalvizaModuloPetShop.Tests
         public static void Limpa()
         {
             Escalar("do $$ declare t text; begin for t in select tablename from pg_tables where tablename like 'tb_petshop%' and tablename <> 'tb_petshopparametro' " +
-                    "loop execute 'truncate ' || t || ' restart identity'; end loop; end $$; truncate tb060_1, tb060_2; delete from tb020 where codigo > 3");
+                    "loop execute 'truncate ' || t || ' restart identity'; end loop; end $$; truncate tb060_1, tb060_2; delete from tb020 where codigo > 3; update tb005 set t5_text4 = '100'");
         }
     }
 }

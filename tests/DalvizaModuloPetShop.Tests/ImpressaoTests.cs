@@ -31,7 +31,7 @@ namespace DalvizaModuloPetShop.Tests
         /// Roda a impressão com o console capturado e espera (o CUPS imprime em segundo plano) o PDF
         /// novo. Devolve o texto em que o relatório substituto mostra o que recebeu.
         /// </summary>
-        private static string Imprime(Action impressao)
+        internal static string Imprime(Action impressao)
         {
             var antes = Pdfs();
             var saida = new StringWriter();

@@ -46,7 +46,8 @@ namespace DalvizaModuloPetShop.Tests
                 var acao = _acoes.FirstOrDefault(a => a.Key == form.GetType());
                 if (acao.Value == null) continue;
                 Abertas.Add(form);
-                acao.Value(form);
+                // Fora do Tick: o timer não dispara de novo enquanto o seu Tick não retorna.
+                form.BeginInvoke(acao.Value, form);
             }
         }
 
