@@ -2,7 +2,6 @@ using System.Data.Common;
 using System.Windows.Forms;
 using Dalviza.ModuloPetShop.BLL.Entidades;
 using Dalviza.ModuloPetShop.DAL.BancoDeDados.PostgreSQL;
-using Dalviza.ModuloPetShop.Static.HelpersEAuxiliares;
 using Dalviza.ModuloPetShop.Forms.Sistema;
 
 
