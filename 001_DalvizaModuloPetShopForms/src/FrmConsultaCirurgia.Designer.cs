@@ -82,7 +82,7 @@ namespace Dalviza.ModuloPetShop.Forms
 
             var _formAgendarCirurgia = new FrmAgendarCirurgia(_codAgendamento, _codDono, _nomeDono, _codPet, _nomePet, _anaminesia, _diagnostico, _obs, _peso);
             _formAgendarCirurgia.txtNomePet.Text = dgvConsultaCirurgia.CurrentRow.Cells["nomepet"].Value.ToString();
-            _formAgendarCirurgia.dtpDataCirurgia.Text = dgvConsultaCirurgia.CurrentRow.Cells["datacirurgia"].Value.ToString();
+            _formAgendarCirurgia.dtpDataCirurgia.Value = Convert.ToDateTime(dgvConsultaCirurgia.CurrentRow.Cells["datacirurgia"].Value);
             _formAgendarCirurgia.mskTxtHorario.Text = dgvConsultaCirurgia.CurrentRow.Cells["horacirurgia"].Value.ToString();
             _formAgendarCirurgia.txtMotivoCirurgia.Text = dgvConsultaCirurgia.CurrentRow.Cells["motivocirurgia"].Value.ToString();
             _formAgendarCirurgia.txtObservacao.Text = dgvConsultaCirurgia.CurrentRow.Cells["observacao"].Value.ToString();

@@ -80,7 +80,7 @@ namespace Dalviza.ModuloPetShop.Forms
             if (dgvinternacoesAgendadas.CurrentRow != null)
             {
                 formInternacao.txtNomePet.Text = dgvinternacoesAgendadas.CurrentRow.Cells["nomepet"].Value.ToString();
-                formInternacao.dtpDataEntrada.Text = dgvinternacoesAgendadas.CurrentRow.Cells["dataentrada"].Value.ToString();
+                formInternacao.dtpDataEntrada.Value = Convert.ToDateTime(dgvinternacoesAgendadas.CurrentRow.Cells["dataentrada"].Value);
                 formInternacao.mskTxtHoraInternacao.Text = dgvinternacoesAgendadas.CurrentRow.Cells["horaentrada"].Value.ToString();
                 formInternacao.txtMedicacao.Text = dgvinternacoesAgendadas.CurrentRow.Cells["medicacao"].Value.ToString();
                 formInternacao.txtMotivoInternacao.Text = dgvinternacoesAgendadas.CurrentRow.Cells["motivointernacao"].Value.ToString();
