@@ -41,9 +41,18 @@ namespace Dalviza.ModuloPetShop.Forms.Sistema
             this.tipoFinalizado = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.telefoneFinalizado = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.statusFinalizado = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.lblVeterinario = new System.Windows.Forms.Label();
+            this.dgvVeterinario = new System.Windows.Forms.DataGridView();
+            this.dataVeterinario = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.horaVeterinario = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.nomePetVeterinario = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.nomeDonoVeterinario = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.obsVeterinario = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.statusVeterinario = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvPendentes)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvFinalizados)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvVeterinario)).BeginInit();
             this.SuspendLayout();
             // 
             // panel1
@@ -291,12 +300,84 @@ namespace Dalviza.ModuloPetShop.Forms.Sistema
             this.statusFinalizado.HeaderText = "Status";
             this.statusFinalizado.Name = "statusFinalizado";
             // 
+            // lblVeterinario
+            // 
+            this.lblVeterinario.AutoSize = true;
+            this.lblVeterinario.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblVeterinario.Location = new System.Drawing.Point(33, 530);
+            this.lblVeterinario.Name = "lblVeterinario";
+            this.lblVeterinario.TabIndex = 10;
+            this.lblVeterinario.Text = "CONSULTAS VETERINÁRIAS (duplo clique: Consulta)";
+            // 
+            // dgvVeterinario
+            // 
+            this.dgvVeterinario.AllowUserToAddRows = false;
+            this.dgvVeterinario.AllowUserToDeleteRows = false;
+            this.dgvVeterinario.AutoGenerateColumns = false;
+            this.dgvVeterinario.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvVeterinario.BackgroundColor = System.Drawing.Color.White;
+            this.dgvVeterinario.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvVeterinario.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dataVeterinario,
+            this.horaVeterinario,
+            this.nomePetVeterinario,
+            this.nomeDonoVeterinario,
+            this.obsVeterinario,
+            this.statusVeterinario});
+            this.dgvVeterinario.Location = new System.Drawing.Point(33, 555);
+            this.dgvVeterinario.Name = "dgvVeterinario";
+            this.dgvVeterinario.ReadOnly = true;
+            this.dgvVeterinario.RowHeadersVisible = false;
+            this.dgvVeterinario.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvVeterinario.Size = new System.Drawing.Size(1097, 200);
+            this.dgvVeterinario.TabIndex = 11;
+            this.dgvVeterinario.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.dgvVeterinario_MouseDoubleClick);
+            // 
+            // dataVeterinario
+            // 
+            this.dataVeterinario.DataPropertyName = "datainicial";
+            this.dataVeterinario.DefaultCellStyle.Format = "d";
+            this.dataVeterinario.HeaderText = "Data";
+            this.dataVeterinario.Name = "dataVeterinario";
+            // 
+            // horaVeterinario
+            // 
+            this.horaVeterinario.DataPropertyName = "horarioagendamento";
+            this.horaVeterinario.HeaderText = "Horário";
+            this.horaVeterinario.Name = "horaVeterinario";
+            // 
+            // nomePetVeterinario
+            // 
+            this.nomePetVeterinario.DataPropertyName = "nomepet";
+            this.nomePetVeterinario.HeaderText = "Pet";
+            this.nomePetVeterinario.Name = "nomePetVeterinario";
+            // 
+            // nomeDonoVeterinario
+            // 
+            this.nomeDonoVeterinario.DataPropertyName = "nomedono";
+            this.nomeDonoVeterinario.HeaderText = "Dono";
+            this.nomeDonoVeterinario.Name = "nomeDonoVeterinario";
+            // 
+            // obsVeterinario
+            // 
+            this.obsVeterinario.DataPropertyName = "obs";
+            this.obsVeterinario.HeaderText = "Observação";
+            this.obsVeterinario.Name = "obsVeterinario";
+            // 
+            // statusVeterinario
+            // 
+            this.statusVeterinario.DataPropertyName = "status";
+            this.statusVeterinario.HeaderText = "Status";
+            this.statusVeterinario.Name = "statusVeterinario";
+            // 
             // FrmPrincipal
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(1143, 546);
+            this.ClientSize = new System.Drawing.Size(1143, 775);
+            this.Controls.Add(this.dgvVeterinario);
+            this.Controls.Add(this.lblVeterinario);
             this.Controls.Add(this.dgvFinalizados);
             this.Controls.Add(this.lblFinalizados);
             this.Controls.Add(this.dgvPendentes);
@@ -317,6 +398,7 @@ namespace Dalviza.ModuloPetShop.Forms.Sistema
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvPendentes)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvFinalizados)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvVeterinario)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -347,5 +429,13 @@ namespace Dalviza.ModuloPetShop.Forms.Sistema
         private System.Windows.Forms.DataGridViewTextBoxColumn tipoFinalizado;
         private System.Windows.Forms.DataGridViewTextBoxColumn telefoneFinalizado;
         private System.Windows.Forms.DataGridViewTextBoxColumn statusFinalizado;
+        private System.Windows.Forms.Label lblVeterinario;
+        private System.Windows.Forms.DataGridView dgvVeterinario;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataVeterinario;
+        private System.Windows.Forms.DataGridViewTextBoxColumn horaVeterinario;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nomePetVeterinario;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nomeDonoVeterinario;
+        private System.Windows.Forms.DataGridViewTextBoxColumn obsVeterinario;
+        private System.Windows.Forms.DataGridViewTextBoxColumn statusVeterinario;
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using Dalviza.ModuloPetShop.BLL.Entidades;
 using Dalviza.ModuloPetShop.Static;
@@ -7,7 +8,7 @@ namespace Dalviza.ModuloPetShop.Forms.Sistema
 {
     /// <summary>
     /// Tela Principal: abre as telas do módulo e lista os banhos e tosas pendentes de hoje
-    /// (check-in) e os pets prontos para entrega (check-out).
+    /// (check-in), os pets prontos para entrega (check-out) e a fila do veterinário (consulta).
     /// </summary>
     public partial class FrmPrincipal : Form
     {
@@ -26,6 +27,7 @@ namespace Dalviza.ModuloPetShop.Forms.Sistema
         {
             dgvPendentes.DataSource = new PendentesBanhoTosa().Preenche();
             dgvFinalizados.DataSource = new AnimalFinalizado().Preenche();
+            dgvVeterinario.DataSource = new AgendamentoClinica().Preenche();
         }
 
         private void AbreTela(Form tela)
@@ -87,6 +89,18 @@ namespace Dalviza.ModuloPetShop.Forms.Sistema
             frmChecklist.txtNomePet.Text = dgvFinalizados.CurrentRow.Cells["nomePetFinalizado"].Value.ToString();
             frmChecklist.txtStatus.Text = dgvFinalizados.CurrentRow.Cells["statusFinalizado"].Value.ToString();
             AbreTela(frmChecklist);
+        }
+
+        /// <summary>
+        /// Consulta clínica do agendamento veterinário.
+        /// </summary>
+        private void dgvVeterinario_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            if (dgvVeterinario.CurrentRow == null) return;
+            var linha = ((DataRowView)dgvVeterinario.CurrentRow.DataBoundItem).Row;
+            var consulta = FrmConsultaClinica.Carrega(Convert.ToInt32(linha["id"]), linha["iddono"].ToString(), linha["nomedono"].ToString(),
+                linha["idpet"].ToString(), linha["nomepet"].ToString(), linha["anaminesia"].ToString(), linha["diagnostico"].ToString(), linha["obs"].ToString(), null);
+            if (consulta != null) AbreTela(consulta);
         }
     }
 }
