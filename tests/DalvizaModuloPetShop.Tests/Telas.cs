@@ -80,7 +80,8 @@ namespace DalvizaModuloPetShop.Tests
         public void Dispose()
         {
             _timer.Dispose();
-            foreach (var form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+            // Também as telas já fechadas: no Mono, a finalização de uma tela com dono não descartada derruba o domínio dos testes.
+            foreach (var form in Abertas.AsEnumerable().Reverse().Concat(Application.OpenForms.Cast<Form>()).Distinct().ToList()) form.Dispose();
         }
     }
 }
