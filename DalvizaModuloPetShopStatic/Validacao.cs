@@ -13,7 +13,3 @@ namespace Dalviza.ModuloPetShop.Static
         }
     }
 }
-
-namespace Dalviza.ModuloPetShop.Static.HelpersEAuxiliares
-{
-}

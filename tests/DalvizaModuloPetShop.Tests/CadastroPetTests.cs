@@ -129,7 +129,7 @@ namespace DalvizaModuloPetShop.Tests
                     filtro(f);
                     Telas.Clique(Telas.Controle<Button>(f, "btnPesquisarHistorico"));
                     linhas = Telas.Controle<DataGridView>(f, "dgvHistoricoServicos").Rows.Cast<DataGridViewRow>()
-                        .Select(r => r.Cells["ServicoClinica"].Value + " " + r.Cells["NomePet"].Value).ToArray();
+                        .Select(r => r.Cells["Servico"].Value + " " + r.Cells["Nome"].Value).ToArray();
                     f.Close();
                 });
                 var principal = new Dalviza.ModuloPetShop.Forms.Sistema.FrmPrincipal();

@@ -47,7 +47,12 @@ namespace DalvizaModuloPetShop.Tests
                 if (acao.Value == null) continue;
                 Abertas.Add(form);
                 // Fora do Tick: o timer não dispara de novo enquanto o seu Tick não retorna.
-                form.BeginInvoke(acao.Value, form);
+                form.BeginInvoke(new Action(() =>
+                {
+                    // Uma falha na ação fecha a tela (senão o teste espera para sempre) e fica nas mensagens.
+                    try { acao.Value(form); }
+                    catch (Exception erro) { Mensagens.Add("Falha no teste: " + erro); form.Close(); }
+                }));
             }
         }
 
