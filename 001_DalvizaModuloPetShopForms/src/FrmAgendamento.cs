@@ -618,7 +618,7 @@ namespace Dalviza.ModuloPetShop.Forms
                 FrmChecklist.txtNomePet.Text = txtAnimal.Text;
 
 
-                FrmChecklist.Show();
+                FrmChecklist.ShowDialog();
             }
         }
 

@@ -192,7 +192,6 @@ namespace Dalviza.ModuloPetShop.Forms
                 // This runs after every operation, whatever its outcome, so the fields are cleared
                 // and the form goes back to browse mode.
                 PreparaTelaAnimal();
-                btnPesquisaAnimal.ImageLocation = _path + "\\btnProcurarDisable.png";
                 DesabilitaBotoes();
             }
         }
@@ -202,7 +201,6 @@ namespace Dalviza.ModuloPetShop.Forms
             tbCtrlBuscaDono.Visible = false;
             tbCtrlBuscaAnimal.Visible = false;
             PreparaTelaAnimal();
-            btnPesquisaAnimal.ImageLocation = _path + "\\btnProcurarDisable.png";
             DesabilitaBotoes();
         }
         #endregion

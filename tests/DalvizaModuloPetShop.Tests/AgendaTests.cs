@@ -99,15 +99,17 @@ namespace DalvizaModuloPetShop.Tests
                     Telas.Clique(Telas.Controle<Button>(f, "btnAdicionar"));
                 });
                 telas.Quando<FrmAgendamentosAnimal>(f => f.Close());
+                telas.Quando<FrmChecklist>(f =>
+                {
+                    Telas.Controle<CheckBox>(f, "chkPulgaIn").Checked = true;
+                    Telas.Clique(Telas.Controle<Button>(f, "btnConfirmaAttServico"));
+                });
                 var agenda = AbreAgenda();
                 NovoComPet(agenda, "Banho e Tosa", "10:00");
                 Telas.Controle<ComboBox>(agenda, "cmbPacote").Text = "Mensal";
                 Telas.Clique(Telas.Controle<PictureBox>(agenda, "btnAddProduto"));
                 Telas.Clique(Telas.Controle<PictureBox>(agenda, "btnAttGrid"));
                 Telas.Clique(Telas.Controle<PictureBox>(agenda, "btnCheckList"));
-                var checkList = Application.OpenForms.OfType<FrmChecklist>().Single();
-                Telas.Controle<CheckBox>(checkList, "chkPulgaIn").Checked = true;
-                Telas.Clique(Telas.Controle<Button>(checkList, "btnConfirmaAttServico"));
                 Telas.Clique(Telas.Controle<Button>(agenda, "btnConfirmaAgendamento"));
 
                 Assert.Equal(new[] { "Check List Incluido com Sucesso!", "Agendamento Incluido com Sucesso!" }, telas.Mensagens);

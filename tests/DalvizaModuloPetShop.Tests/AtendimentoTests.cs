@@ -48,6 +48,28 @@ namespace DalvizaModuloPetShop.Tests
         }
 
         [Fact]
+        public void CheckInRefeitoGravaAsNovasMarcacoesNaLinhaDoAgendamento()
+        {
+            var id = AgendamentoDeHoje("Aguardando");
+            Banco.Escalar("insert into tb_petshopchecklistin values (" + id + ", true, false, false, false, false, false, false, false, false, 'pelo embolado')");
+            using (var telas = new Telas())
+            {
+                telas.Quando<frmCheckIn>(f =>
+                {
+                    Telas.Controle<CheckBox>(f, "chkPulgaIn").Checked = true;
+                    Telas.Controle<TextBox>(f, "txtObsCheckin").Text = "pulgas no dorso";
+                    Telas.Clique(Telas.Controle<Button>(f, "btnConfirmaCheckIn"));
+                    Telas.Clique(Telas.Controle<Button>(f, "btnCancelaCheckIn"));
+                });
+                var principal = new FrmPrincipal();
+                principal.Show();
+                Telas.DuploClique(Telas.Controle<DataGridView>(principal, "dgvPendentes"), 0);
+
+                Assert.Equal(id + "|t|t|pulgas no dorso", Banco.Escalar("select string_agg(concat_ws('|', idagendamento, carrapato, pulga, outros), ';') from tb_petshopchecklistin"));
+            }
+        }
+
+        [Fact]
         public void CheckOutDoPetProntoEntregaEImprimeOComprovante()
         {
             var id = AgendamentoDeHoje("Finalizado", true);
