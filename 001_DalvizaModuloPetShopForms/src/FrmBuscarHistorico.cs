@@ -109,12 +109,12 @@ namespace Dalviza.ModuloPetShop.Forms
             {
                 if (nomePet != "")
                 {
-                    int count = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopcirurgia where idpet = (select idpet from tb_petshopagendamento where nomepet = " + literalNomePet + ")", 1, null));
+                    int count = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopcirurgia where idpet in (select idpet from tb_petshopagendamento where nomepet = " + literalNomePet + ")", 1, null));
 
                     if (count != 0)
                     {
                         listaHistoricoCirurgia = _objCon.RunQueryTableSql("select nomepet, nomedono, data, hora, motivo, valoranestesista, valorcirurgia " +
-                                                                        "from tb_petshopcirurgia where idagendamento = (select id from tb_petshopagendamento where nomepet = " + literalNomePet + ")", 1, null);
+                                                                        "from tb_petshopcirurgia where idagendamento in (select id from tb_petshopagendamento where nomepet = " + literalNomePet + ")", 1, null);
                     }
                 }
                 else
@@ -172,12 +172,12 @@ namespace Dalviza.ModuloPetShop.Forms
             {
                 if (nomePet != "")
                 {
-                    int count = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopexame where idpet = (select idpet from tb_petshopagendamento where nomepet = " + literalNomePet + ")", 1, null));
+                    int count = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopexame where idpet in (select idpet from tb_petshopagendamento where nomepet = " + literalNomePet + ")", 1, null));
 
                     if (count != 0)
                     {
                         listaHistoricoExame = _objCon.RunQueryTableSql("select nomepet, nomedono, nomedono, data, hora, motivo, valorexame " +
-                                                                    "from tb_petshopexame where idagendamento = (select id from tb_petshopagendamento where nomepet = " + literalNomePet + " and id = '" + idAgendamento + "')", 1, null);
+                                                                    "from tb_petshopexame where idagendamento in (select id from tb_petshopagendamento where nomepet = " + literalNomePet + ")", 1, null);
                     }
                 }
                 else
@@ -234,12 +234,12 @@ namespace Dalviza.ModuloPetShop.Forms
             {
                 if (nomePet != "")
                 {
-                    int count = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopinternacao where idpet = (select idpet from tb_petshopagendamento where nomepet = " + literalNomePet + ")", 1, null));
+                    int count = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopinternacao where idpet in (select idpet from tb_petshopagendamento where nomepet = " + literalNomePet + ")", 1, null));
 
                     if (count != 0)
                     {
                         listaHistoricoInternacao = _objCon.RunQueryTableSql("select nomepet, nomedono, data, hora, motivo, valorinternacao " +
-                                                                    "from tb_petshopinternacao where idagendamento = (select id from tb_petshopagendamento where nomepet = " + literalNomePet + " and id = '" + idAgendamento + "')", 1, null);
+                                                                    "from tb_petshopinternacao where idagendamento in (select id from tb_petshopagendamento where nomepet = " + literalNomePet + ")", 1, null);
                     }
                 }
                 else
@@ -296,12 +296,12 @@ namespace Dalviza.ModuloPetShop.Forms
             {
                 if (nomePet != "")
                 {
-                    int count = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopvacinavermifugo where idpet = (select idpet from tb_petshopagendamento where nomepet = " + literalNomePet + ")", 1, null));
+                    int count = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopvacinavermifugo where idpet in (select idpet from tb_petshopagendamento where nomepet = " + literalNomePet + ")", 1, null));
 
                     if (count != 0)
                     {
                         listaHistoricoVacinaVermifugo = _objCon.RunQueryTableSql("select nomepet, nomedono, datavacinavermifugo as data, hora, valortotal " +
-                                                                        "from tb_petshopvacinavermifugo where idagendamento = (select id from tb_petshopagendamento where nomepet = " + literalNomePet + " and id = '" + idAgendamento + "')", 1, null);
+                                                                        "from tb_petshopvacinavermifugo where idagendamento in (select id from tb_petshopagendamento where nomepet = " + literalNomePet + ")", 1, null);
                     }
                 }
                 else

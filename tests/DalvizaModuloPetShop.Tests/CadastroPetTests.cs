@@ -145,7 +145,10 @@ namespace DalvizaModuloPetShop.Tests
         {
             var id = Banco.Escalar("insert into tb_petshopagendamento(datainicial, idpet, nomepet, iddono, nomedono, tipoagendamento, status) values (current_date, 1, 'REX', 1, 'MARIA SILVA', 'VETERINÁRIO', 'Aguardando') returning id");
             Banco.Escalar("insert into tb_petshopcirurgia(idagendamento, idpet, nomepet, iddono, nomedono, data, hora, motivo, valoranestesista, valorcirurgia) values (" + id + ", 1, 'REX', 1, 'MARIA SILVA', current_date, '10:00', 'castração', 100, 400)");
-            Banco.Escalar("insert into tb_petshopexame(idagendamento, idpet, nomepet, iddono, nomedono, data, hora, motivo, valorexame) values (" + id + ", 1, 'REX', 1, 'MARIA SILVA', current_date - 40, '11:00', 'rotina', 60)");
+            var outro = Banco.Escalar("insert into tb_petshopagendamento(datainicial, idpet, nomepet, iddono, nomedono, tipoagendamento, status) values (current_date - 40, 1, 'REX', 1, 'MARIA SILVA', 'VETERINÁRIO', 'Entregue') returning id");
+            Banco.Escalar("insert into tb_petshopexame(idagendamento, idpet, nomepet, iddono, nomedono, data, hora, motivo, valorexame) values (" + outro + ", 1, 'REX', 1, 'MARIA SILVA', current_date - 40, '11:00', 'rotina', 60)");
+            Banco.Escalar("insert into tb_petshopinternacao(idagendamento, idpet, nomepet, iddono, nomedono, data, hora, motivo, valorinternacao) values (" + outro + ", 1, 'REX', 1, 'MARIA SILVA', current_date - 39, '12:00', 'soro', 80)");
+            Banco.Escalar("insert into tb_petshopvacinavermifugo(idagendamento, idpet, nomepet, iddono, nomedono, datavacinavermifugo, hora, valortotal) values (" + id + ", 1, 'REX', 1, 'MARIA SILVA', current_date - 30, '09:00', 90)");
 
             var peloNome = PesquisaHistorico(f => Telas.Controle<TextBox>(f, "txtNomePet").Text = "rex");
             var porDatas = PesquisaHistorico(f =>
@@ -155,7 +158,7 @@ namespace DalvizaModuloPetShop.Tests
                 Telas.Controle<CheckBox>(f, "chkDataFinal").Checked = true;
             });
 
-            Assert.Equal(new[] { "Cirurgia REX" }, peloNome);
+            Assert.Equal(new[] { "Cirurgia REX", "Exame REX", "Internação REX", "Vacina/Vermifugação REX" }, peloNome.OrderBy(l => l));
             Assert.Equal(new[] { "Cirurgia REX" }, porDatas);
         }
     }
