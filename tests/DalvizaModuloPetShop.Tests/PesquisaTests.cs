@@ -91,6 +91,20 @@ namespace DalvizaModuloPetShop.Tests
         }
 
         [Fact]
+        public void HistoricoDeInternacaoEVacinaPeloNomeEPorDatas()
+        {
+            Banco.Escalar("insert into tb_petshopcirurgia (idpet, nomepet, data, motivo) values (1, 'REX', current_date, 'CASTRACAO');" +
+                          "insert into tb_petshopinternacao (idpet, nomepet, data, motivo) values (1, 'REX', current_date, 'SORO');" +
+                          "insert into tb_petshopvacinavermifugo (idpet, nomepet, datavacinavermifugo, hora) values (1, 'REX', current_date, '09:00')");
+            var hoje = DateTime.Today.ToString("dd/MM/yyyy");
+
+            Assert.Equal("SORO", Coluna(new BuscarHistorico().PesquisaInternacao("", "", "rex"), "motivo"));
+            Assert.Equal("09:00", Coluna(new BuscarHistorico().PesquisaVacina("", "", "rex"), "hora"));
+            Assert.Equal("CASTRACAO", Coluna(new BuscarHistorico().PesquisaCirurgia(hoje, hoje, "rex"), "motivo"));
+            Assert.Equal("09:00", Coluna(new BuscarHistorico().PesquisaVacina(hoje, hoje, ""), "hora"));
+        }
+
+        [Fact]
         public void DadosDosRelatoriosDeCheckInECheckOut()
         {
             Banco.Escalar("insert into tb_petshopchecklistin values (3, false, true, false, false, false, false, false, false, false, 'PULGAS');" +

@@ -74,7 +74,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                 // Dates are bound as the strings received; their format must be one the column
                 // comparison accepts.
                 Command.Parameters.AddWithValue("@datainicial", datainicial);
-                query += @" and datainicial >= @datainicial";
+                query += @" and data >= @datainicial";
             }
 
             if (dataf != "")
@@ -82,7 +82,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                 Command.Parameters.AddWithValue("@datafinal", dataf);
                 // Both bounds are inclusive; with both empty the query returns every row of the
                 // table.
-                query += @" and datainicial <= @datafinal ";
+                query += @" and data <= @datafinal ";
             }
             return query;
         }
@@ -101,21 +101,21 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             if (datainicial != "")
             {
                 Command.Parameters.AddWithValue("@datainicial", datainicial);
-                query += @" and datainicial >= @datainicial";
+                query += @" and data >= @datainicial";
             }
 
             if (dataf != "")
             {
                 Command.Parameters.AddWithValue("@datafinal", dataf);
-                query += @" and datainicial <= @datafinal ";
+                query += @" and data <= @datafinal ";
             }
             return query;
         }
 
         private string RetornaQueryPesquisaInternacao(string datainicial, string dataf, string nomeanimal)
         {
-            // Reads tb_petshopcirurgia, with the same filters as the surgery search.
-            var query = @"select idpet, nomepet, nomedono, data, hora, motivo from tb_petshopcirurgia where idpet = idpet";
+            // Same filter-building rules as the surgery search, over tb_petshopinternacao.
+            var query = @"select idpet, nomepet, nomedono, data, hora, motivo from tb_petshopinternacao where idpet = idpet";
 
             if (nomeanimal != "")
             {
@@ -126,21 +126,22 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             if (datainicial != "")
             {
                 Command.Parameters.AddWithValue("@datainicial", datainicial);
-                query += @" and datainicial >= @datainicial";
+                query += @" and data >= @datainicial";
             }
 
             if (dataf != "")
             {
                 Command.Parameters.AddWithValue("@datafinal", dataf);
-                query += @" and datainicial <= @datafinal ";
+                query += @" and data <= @datafinal ";
             }
             return query;
         }
 
         private string RetornaQueryPesquisaVacina(string datainicial, string dataf, string nomeanimal)
         {
-            // Reads tb_petshopcirurgia, with the same filters as the surgery search.
-            var query = @"select idpet, nomepet, nomedono, data, hora, motivo from tb_petshopcirurgia where idpet = idpet";
+            // Same filter-building rules as the surgery search, over tb_petshopvacinavermifugo (which
+            // has no motivo column).
+            var query = @"select idpet, nomepet, nomedono, datavacinavermifugo as data, hora from tb_petshopvacinavermifugo where idpet = idpet";
 
             if (nomeanimal != "")
             {
@@ -151,13 +152,13 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             if (datainicial != "")
             {
                 Command.Parameters.AddWithValue("@datainicial", datainicial);
-                query += @" and datainicial >= @datainicial";
+                query += @" and datavacinavermifugo >= @datainicial";
             }
 
             if (dataf != "")
             {
                 Command.Parameters.AddWithValue("@datafinal", dataf);
-                query += @" and datainicial <= @datafinal ";
+                query += @" and datavacinavermifugo <= @datafinal ";
             }
             return query;
         }
