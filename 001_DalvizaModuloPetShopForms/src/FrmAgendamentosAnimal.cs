@@ -161,6 +161,7 @@ namespace Dalviza.ModuloPetShop.Forms
             // from.
             _teste = dgvAgendamentosPorAnimal.RowCount;
             txtRestantes.Text = _teste.ToString();
+            txtSelecionados.Text = "0";
             ValorTotalAberto();
             dgvAgendamentosPorAnimal.Enabled = true;
             txtNomeAnimalAgend.Focus();
@@ -266,7 +267,6 @@ namespace Dalviza.ModuloPetShop.Forms
             // confirmation, whatever the number of checked rows. For example, a stored value of 41
             // gives charges numbered 41 and leaves 42 for the next confirmation.
             decimal codOrçamento = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select t5_text4 from tb005 numeroOrca where t1_text1 = 1"));
-            int adicionados = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select COUNT(idagendamento) from tb_petshopservicoadicionado where idagendamento = '" + idagendamento + "'"));
             string nomeCliente = _objCon.RunNonQueryScalarSql("select t1_text3 from tb005 where t1_text1 = 1");
 
             int atualiza = Convert.ToInt32(codOrçamento) + 1;
@@ -311,12 +311,15 @@ namespace Dalviza.ModuloPetShop.Forms
                         _objGeraCobranca.HoraSaida = Convert.ToDateTime(DateTime.Now.ToShortTimeString());
                         _objGeraCobranca.ValorAgendamento = Convert.ToDouble(row.Cells["totalservico"].Value.ToString());
                         _objOpAgendAnimal.GeraHeader(_objGeraCobranca);
-                        var idservico = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select id from tb_petshopservicoadicionado where idagendamento = '" + _objGeraCobranca.IdAgendamento + "'"));
-                        // Service items are fetched by id, starting at the id returned above and
-                        // stepping by one. For example, a first id of 10 with 3 items reads ids
-                        // 10, 11 and 12.
+                        int adicionados = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select COUNT(idagendamento) from tb_petshopservicoadicionado where idagendamento = '" + _objGeraCobranca.IdAgendamento + "'"));
+                        var idservico = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select min(id) from tb_petshopservicoadicionado where idagendamento = '" + _objGeraCobranca.IdAgendamento + "'"));
+                        // Service items are fetched by id, each one the appointment's next id from
+                        // the lowest. For example, ids 10, 11 and 14 with 3 items read 10, 11 and 14.
                         for (var i = 0; i < adicionados; i++)
                         {
+                            PostgreSqlBase.Command.Parameters.AddWithValue("@idagendamento", _objGeraCobranca.IdAgendamento);
+                            PostgreSqlBase.Command.Parameters.AddWithValue("@id", idservico);
+                            idservico = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select min(id) from tb_petshopservicoadicionado where idagendamento = @idagendamento and id >= @id"));
                             _codServico = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select codigoservico from tb_petshopservicoadicionado where idagendamento = '" + _objGeraCobranca.IdAgendamento + "' and id = '" + idservico + "'"));
                             _descricao = _objCon.RunNonQueryScalarSql("select descricao from tb_petshopservicoadicionado where idagendamento = '" + _objGeraCobranca.IdAgendamento + "' and id = '" + idservico + "'");
                             _valorServico = Convert.ToDouble(_objCon.RunNonQueryScalarSql("select valor from tb_petshopservicoadicionado where idagendamento = '" + _objGeraCobranca.IdAgendamento + "' and id = '" + idservico + "'"));
@@ -388,7 +391,7 @@ namespace Dalviza.ModuloPetShop.Forms
             // Committing as soon as the checkbox cell turns dirty makes its Value reflect the
             // click at once, instead of only after focus leaves the cell.
             if (dgvAgendamentosPorAnimal.IsCurrentCellDirty)
-                txtSelecionados.Text = Convert.ToString(dgvAgendamentosPorAnimal.CommitEdit(DataGridViewDataErrorContexts.Commit));
+                dgvAgendamentosPorAnimal.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
         private void dgvAgendamentosPorAnimal_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -408,7 +411,7 @@ namespace Dalviza.ModuloPetShop.Forms
                     txtRestantes.Text = Convert.ToString(_teste - selecionados);
                 }
                 ValorTotal();
-                // The open total is the sum of checked rows at search time minus the running
+                // The open total is the sum of unchecked rows at search time minus the running
                 // selected total. For example, 300 minus 120 shows 180.
                 txtValorTotalAberto.Text = (_valor1 - _valor).ToString("c");
                 dgvAgendamentosPorAnimal.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -446,6 +449,7 @@ namespace Dalviza.ModuloPetShop.Forms
                 txtNomeAnimalAgend.Focus();
                 _teste = dgvAgendamentosPorAnimal.RowCount;
                 txtRestantes.Text = _teste.ToString();
+                txtSelecionados.Text = "0";
                 ValorTotalAberto();
                 dgvAgendamentosPorAnimal.Enabled = true;
                 txtNomeAnimalAgend.Focus();
@@ -491,11 +495,12 @@ namespace Dalviza.ModuloPetShop.Forms
         private void ValorTotalAberto()
         {
             _valor1 = 0;
+            _valor = 0;
             foreach (DataGridViewRow row in dgvAgendamentosPorAnimal.Rows)
             {
                 // Column 0 is the "liberado" checkbox, the first column added to the grid. Only
-                // rows already checked are summed.
-                if (Convert.ToBoolean(row.Cells[0].Value))
+                // rows not yet checked are summed.
+                if (!Convert.ToBoolean(row.Cells[0].Value))
                 {
                     _valor1 += Convert.ToDouble(row.Cells["totalservico"].Value);
                 }

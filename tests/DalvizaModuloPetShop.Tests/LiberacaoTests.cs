@@ -108,6 +108,58 @@ namespace DalvizaModuloPetShop.Tests
         }
 
         [Fact]
+        public void LiberaDoisMarcadosComOsServicosDeCadaUm()
+        {
+            // Ids dos serviços intercalados: REX 1, 2 e 4; TOTO 3.
+            Banco.Escalar("insert into tb_petshopservicoadicionado(idagendamento, codigoservico, descricao, valor) " +
+                "select id, 201, 'HIDRATACAO', 40 from tb_petshopagendamento where nomepet = 'TOTO'");
+            Banco.Escalar("insert into tb_petshopservicoadicionado(idagendamento, codigoservico, descricao, valor) values (" + _rex + ", 103, 'PERFUME', 10)");
+            using (var telas = new Telas(DialogResult.OK, DialogResult.No, DialogResult.No))
+            {
+                NaLiberacao(telas, f =>
+                {
+                    Filtra(f, "", "", "", false);
+                    Marca(Telas.Controle<DataGridView>(f, "dgvAgendamentosPorAnimal"), 0);
+                    Marca(Telas.Controle<DataGridView>(f, "dgvAgendamentosPorAnimal"), 1);
+                    Telas.Clique(Telas.Controle<Button>(f, "btnConfirmaAgendAnimal"));
+                });
+
+                Assert.Equal(3, telas.Mensagens.Count);
+                Assert.Equal("100|101|BANHO|40,100|102|TOSA|50,100|103|PERFUME|10,100|201|HIDRATACAO|40",
+                    Banco.Escalar("select string_agg(concat_ws('|', campo1, campo3, campo11, campo9), ',' order by campo3) from tb060_2"));
+            }
+        }
+
+        [Fact]
+        public void TotaisDaSelecaoACadaPesquisa()
+        {
+            using (var telas = new Telas())
+            {
+                var totais = new System.Collections.Generic.List<string>();
+                NaLiberacao(telas, f =>
+                {
+                    var grade = Telas.Controle<DataGridView>(f, "dgvAgendamentosPorAnimal");
+                    Action anota = () => totais.Add(Telas.Controle<TextBox>(f, "txtValorTotalSelecionado").Text + "|" + Telas.Controle<TextBox>(f, "txtValorTotalAberto").Text);
+                    Filtra(f, "", "", "", false);
+                    anota();
+                    Marca(grade, 0);
+                    anota();
+                    Telas.Clique(Telas.Controle<Button>(f, "btnCancelaAgendAnimal"));
+                    Telas.Clique(Telas.Controle<Button>(f, "btnEditarAgendAnimal"));
+                    Filtra(f, "", "", "", false);
+                    Marca(grade, 1);
+                    anota();
+                    Filtra(f, "", "", "", false);
+                    Telas.Clique(Telas.Controle<Button>(f, "btnConfirmaAgendAnimal"));
+                });
+
+                Func<int, int, string> par = (selecionado, aberto) => selecionado.ToString("c") + "|" + aberto.ToString("c");
+                Assert.Equal(new[] { "0|" + 130.ToString("c"), par(90, 40), par(40, 90) }, totais);
+                Assert.Equal("Nenhum agendamento selecionado, por favor selecione um antes de concluir a operação!", Assert.Single(telas.Mensagens));
+            }
+        }
+
+        [Fact]
         public void ConfirmarSemMarcarNadaAvisa()
         {
             using (var telas = new Telas())
