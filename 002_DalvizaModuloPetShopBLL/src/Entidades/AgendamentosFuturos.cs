@@ -83,6 +83,10 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                 Command.Parameters.AddWithValue("@datainicial", datainicial);
                 queryPesquisaAgendFuturo += " and datainicial >= @datainicial";
             }
+            else
+            {
+                queryPesquisaAgendFuturo += " and datainicial > current_date";
+            }
 
             if (dataf != null)
             {

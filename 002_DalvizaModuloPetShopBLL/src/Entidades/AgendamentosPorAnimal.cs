@@ -80,7 +80,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         private string RetornaQueryPesquisaAgendAnimal(DateTime? datainicial, DateTime? dataf, string nomeanimal, string nomedono, string pacote)
         {
             var queryPesquisaAgendAnimal = "select id, idpet, idplanoagendamento, nomepet, iddono, nomedono, pacote, datainicial, totalagendamento, tipoagendamento, liberado " +
-                                                                      "from tb_petshopagendamento where idpet = @idpet and liberado = 'f' ";
+                                                                      "from tb_petshopagendamento where idpet = idpet and liberado = 'f' ";
 
             const string ordenarPorNomeAnimal = " order by datainicial asc";
 
