@@ -818,6 +818,7 @@ namespace Dalviza.ModuloPetShop.Forms
                 _objAgendamento.IdPet = Convert.ToInt32(IdAnimal);
                 _objAgendamento.NomeDono = dgvAgendamento.CurrentRow.Cells["nomedonoagendado"].Value.ToString().ToUpper();
                 _objAgendamento.TotalAgendamento = Convert.ToDouble(dgvAgendamento.CurrentRow.Cells["Column1"].Value);
+                _objAgendamento.IdPlanoAgendamento = Convert.ToInt32(dgvAgendamento.CurrentRow.Cells["idplanoagend"].Value);
             }
             _objAgendamento.NomePet = NomePet.ToUpper();
             _objAgendamento.TipoAgendamento = Atendimento.ToUpper();
@@ -860,6 +861,8 @@ namespace Dalviza.ModuloPetShop.Forms
                 _objAgendamento.IdDono = Convert.ToInt32(dgvAgendamento.CurrentRow.Cells["codigodonoagendado"].Value.ToString());
                 _objAgendamento.IdPet = Convert.ToInt32(IdAnimal);
                 _objAgendamento.NomeDono = dgvAgendamento.CurrentRow.Cells["nomedonoagendado"].Value.ToString().ToUpper();
+                _objAgendamento.IdPlanoAgendamento = Convert.ToInt32(dgvAgendamento.CurrentRow.Cells["idplanoagend"].Value);
+                _objAgendamento.Pacote = dgvAgendamento.CurrentRow.Cells["Pacote"].Value.ToString();
             }
             _objAgendamento.NomePet = NomePet.ToUpper();
             _objAgendamento.TipoAgendamento = Atendimento.ToUpper();
@@ -1018,8 +1021,9 @@ namespace Dalviza.ModuloPetShop.Forms
                     Mensagem.ShowErro("Falha na Abertura da Conexão!Erro!");
                 }
             }
-            catch
+            catch (Exception erro)
             {
+                Mensagem.ShowErro("Erro: " + erro.Message);
             }
         }
 
@@ -1080,6 +1084,8 @@ namespace Dalviza.ModuloPetShop.Forms
                 {
                     lock (MLock)
                     {
+                        // Segue o maior plano já gravado, para não repetir o de uma sessão anterior
+                        _value = Math.Max(_value, Convert.ToInt32(new PostgreSqlBase().RunNonQueryScalarSql("select coalesce(max(idplanoagendamento), 0) from tb_petshopagendamento")));
                         if (_value == int.MaxValue)
                             _value = -1;
                         return ++_value;

@@ -1,6 +1,9 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Dalviza.ModuloPetShop.BLL.Entidades;
+using Dalviza.ModuloPetShop.DAL.BancoDeDados.PostgreSQL;
 using Dalviza.ModuloPetShop.Forms;
 using Dalviza.ModuloPetShop.Forms.Sistema;
 using Xunit;
@@ -91,6 +94,8 @@ namespace DalvizaModuloPetShop.Tests
         [Fact]
         public void NovoBanhoETosaComServicoECheckInGravaASerieDoPlano()
         {
+            // Um plano gravado numa sessão anterior do programa: a nova série segue depois dele.
+            Banco.Escalar("insert into tb_petshopagendamento(idplanoagendamento, datainicial, nomepet, status) values (41, current_date - 30, 'TOTO', 'Entregue')");
             using (var telas = new Telas())
             {
                 telas.Quando<FrmBuscaProduto>(f =>
@@ -114,10 +119,10 @@ namespace DalvizaModuloPetShop.Tests
 
                 Assert.Equal(new[] { "Check List Incluido com Sucesso!", "Agendamento Incluido com Sucesso!" }, telas.Mensagens);
                 Assert.Contains(telas.Abertas, f => f is FrmAgendamentosAnimal);
-                Assert.Equal("1|true|false", Banco.Escalar("select idagendamento || '|' || pulga || '|' || carrapato from tb_petshopchecklistin"));
+                Assert.Equal("2|true|false", Banco.Escalar("select idagendamento || '|' || pulga || '|' || carrapato from tb_petshopchecklistin"));
                 Assert.Equal(string.Join("|", new[] { 1, 8, 15, 22 }.Select(d => DateTime.Today.AddDays(d).ToString("yyyy-MM-dd"))),
                     Banco.Escalar("select string_agg(datainicial::text, '|' order by datainicial) from tb_petshopagendamento where nomepet = 'REX' and iddono = 1 " +
-                                  "and idpet = " + _idPet + " and pacote = 'Mensal' and totalagendamento = 50 and horarioagendamento = '10:00' and status = 'Aguardando'"));
+                                  "and idpet = " + _idPet + " and pacote = 'Mensal' and totalagendamento = 50 and horarioagendamento = '10:00' and status = 'Aguardando' and idplanoagendamento = 42"));
             }
         }
     
@@ -153,9 +158,38 @@ namespace DalvizaModuloPetShop.Tests
                 Telas.Clique(Telas.Controle<Button>(agenda, "btnConfirmaAgendamento"));
 
                 Assert.Equal("Agendamento Atualizado com Sucesso!", Assert.Single(telas.Mensagens));
-                Assert.Equal("23:59|REX|" + _idPet + "|1|MARIA SILVA|Mensal|90",
-                    Banco.Escalar("select horarioagendamento || '|' || nomepet || '|' || idpet || '|' || iddono || '|' || nomedono || '|' || pacote || '|' || totalagendamento from tb_petshopagendamento where id = " + id));
+                Assert.Equal("23:59|REX|" + _idPet + "|1|MARIA SILVA|Mensal|90|1",
+                    Banco.Escalar("select horarioagendamento || '|' || nomepet || '|' || idpet || '|' || iddono || '|' || nomedono || '|' || pacote || '|' || totalagendamento || '|' || idplanoagendamento from tb_petshopagendamento where id = " + id));
             }
+        }
+
+        [Fact]
+        public void EditarVeterinarioMantemPacoteEPlano()
+        {
+            var id = AgendamentoDeHoje("23:58", "VETERINÁRIO", "retorno");
+            using (var telas = new Telas())
+            {
+                var agenda = AbreAgenda();
+                Telas.Clique(Telas.Controle<Button>(agenda, "btnEditar"));
+                Telas.DuploClique(Telas.Controle<DataGridView>(agenda, "dgvAgendamento"), 0);
+                Telas.Controle<MaskedTextBox>(agenda, "mskHorario").Text = "23:59";
+                Telas.Clique(Telas.Controle<Button>(agenda, "btnConfirmaAgendamento"));
+
+                Assert.Equal("Agendamento Atualizado com Sucesso!", Assert.Single(telas.Mensagens));
+                Assert.Equal("23:59|retorno|Mensal|1",
+                    Banco.Escalar("select concat_ws('|', horarioagendamento, obs, pacote, idplanoagendamento) from tb_petshopagendamento where id = " + id));
+            }
+        }
+
+        [Fact]
+        public void ServicosAdicionadosDoBanhoETosa()
+        {
+            var id = AgendamentoDeHoje("09:00");
+            Banco.Escalar("insert into tb_petshopservicoadicionado(idagendamento, codigoservico, descricao, valor) values (" + id + ", 101, 'BANHO', 90)");
+            var banho = new BanhoTosa();
+            PostgreSqlBase.Command.Parameters.AddWithValue("@id", id);
+
+            Assert.Equal("BANHO", Assert.Single(banho.Preenche(banho.QueryBuscarServico).Rows.Cast<DataRow>())["descricao"]);
         }
 
         [Fact]

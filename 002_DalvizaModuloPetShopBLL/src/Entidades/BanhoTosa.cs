@@ -29,7 +29,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         /// </summary>
         protected override string QueryBuscar => @"select id, idplanoagendamento, idpet, datainicial, horarioagendamento, nomepet, iddono, nomedono, obs, pacote, totalagendamento, status from tb_petshopagendamento where tipoagendamento = 'BANHO E TOSA' and status <> 'Entregue' and datainicial = current_date and liberado = 't'";
         private string QueryBuscaPorIdAgendamento => @"select * from tb_petshopagendamento where id = @id";
-        public string QueryBuscarServico => @"select descriaco from tb_petshopservicoadicionado where idagendamento = @id";
+        public string QueryBuscarServico => @"select descricao from tb_petshopservicoadicionado where idagendamento = @id";
 
         #region Leitores
         public BanhoTosa StartReader()
