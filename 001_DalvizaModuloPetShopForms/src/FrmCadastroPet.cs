@@ -162,7 +162,7 @@ namespace Dalviza.ModuloPetShop.Forms
             {
                 Mensagem.ShowWarning("Informe o PORTE do PET!");
             }
-            else if (cmbEspecie.Text == string.Empty)
+            else if (cmbEspecie.Text == string.Empty || cmbEspecie.Text == "Selecione...")
             {
                 Mensagem.ShowWarning("Informe a ESPÉCIE do PET!");
             }
@@ -266,8 +266,9 @@ namespace Dalviza.ModuloPetShop.Forms
         {
             _objAnimal = new Animal();
             CultureInfo ci = new CultureInfo("pt-BR");
-            // txtCodigoAnimal must already hold a number. Empty or non-numeric text makes
-            // Convert.ToInt32 throw.
+            // txtCodigoAnimal must already hold a number. It stays empty when the search grid had
+            // no row, and then there is nothing to load.
+            if (txtCodigoAnimal.Text == string.Empty) return;
             _objAnimal.Id = Convert.ToInt32(txtCodigoAnimal.Text);
             _objAnimal.SelecionaPorIdAnimal();
             _objAnimal.StartReader();
@@ -334,8 +335,10 @@ namespace Dalviza.ModuloPetShop.Forms
             // uses "." the stored text comes out with dots.
             _objAnimal.DataCadastro = DateTime.Now.Date.ToString("dd/MM/yyyy");
 
-            // Only a return of 1 counts as success here. Any other value shows no message.
-            if (_objOpAnimal.InserirDadosAnimal(_objAnimal) == 1)
+            // Only a return of 1 counts as success here. Any other value shows its error through
+            // TrataRetorno.
+            var retorno = _objOpAnimal.InserirDadosAnimal(_objAnimal);
+            if (retorno == 1)
             {
                 // The try covers only showing the message, not the insert itself.
                 try
@@ -347,6 +350,10 @@ namespace Dalviza.ModuloPetShop.Forms
                     Mensagem.ShowErro("Erro: " + oE.Message);
                 }
                 LimpaCampos();
+            }
+            else
+            {
+                TrataRetorno(retorno);
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Dalviza.ModuloPetShop.Forms;
 using Xunit;
@@ -67,6 +68,50 @@ namespace DalvizaModuloPetShop.Tests
         }
 
         [Fact]
+        public void CadastroQueOBancoRecusaAvisa()
+        {
+            using (var telas = new Telas())
+            {
+                var cadastro = AbreCadastro("btnNovoAnimal");
+                Escolhe(cadastro, "dgvDonoAnimal");
+                Telas.Controle<TextBox>(cadastro, "txtNomeAnimal").Text = "BIDU";
+                Telas.Controle<TextBox>(cadastro, "txtPorte").Text = "PEQUENO";
+                Telas.Controle<ComboBox>(cadastro, "cmbEspecie").Text = "Canina";
+                Telas.Controle<TextBox>(cadastro, "txtPelagem").Text = "curta, preta com manchas brancas no peito";
+                Telas.Controle<MaskedTextBox>(cadastro, "mskDataNasc").Text = "01022020";
+                Confirma(cadastro);
+
+                Assert.Equal("Erro ao inserir no banco!", Assert.Single(telas.Mensagens));
+                Assert.Equal(0L, Banco.Escalar("select count(*) from tb_petshopanimal"));
+            }
+        }
+
+        [Fact]
+        public void BuscaDoPetSemResultadoEPeloCodigo()
+        {
+            PetCadastrado();
+            var id = Convert.ToInt32(Banco.Escalar("insert into tb_petshopanimal(iddono, nomedono, nomepet, especie) values ('1', 'MARIA SILVA', 'REX', 'Canina') returning id"));
+            using (var telas = new Telas())
+            {
+                var cadastro = AbreCadastro("btnEditarAnimal");
+                var busca = Telas.Controle<TextBox>(cadastro, "txtBuscaAnimal");
+                var grade = Telas.Controle<DataGridView>(cadastro, "dgvBuscaAnimal");
+                Telas.Clique(Telas.Controle<PictureBox>(cadastro, "btnPesquisaAnimal"));
+                busca.Text = "NINGUEM";
+                typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grade, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0) });
+                Assert.Equal("", Telas.Controle<TextBox>(cadastro, "txtNomeAnimal").Text);
+
+                Telas.Clique(Telas.Controle<PictureBox>(cadastro, "btnPesquisaAnimal"));
+                busca.Text = id.ToString();
+                Telas.DuploClique(grade, 0);
+
+                Assert.Equal("REX", Telas.Controle<TextBox>(cadastro, "txtNomeAnimal").Text);
+                Assert.Empty(telas.Mensagens);
+            }
+        }
+
+        [Fact]
         public void EncontraEditaOPet()
         {
             var id = PetCadastrado();
@@ -112,8 +157,17 @@ namespace DalvizaModuloPetShop.Tests
                 Confirma(cadastro);
                 Telas.Controle<TextBox>(cadastro, "txtPorte").Text = "PEQUENO";
                 Confirma(cadastro);
+                // Cancelar volta a espécie ao texto "Selecione...", que não é uma espécie.
+                Telas.Clique(Telas.Controle<Button>(cadastro, "btnCancelarAnimal"));
+                Telas.Espera();
+                Telas.Clique(Telas.Controle<Button>(cadastro, "btnNovoAnimal"));
+                Telas.Espera();
+                Escolhe(cadastro, "dgvDonoAnimal");
+                Telas.Controle<TextBox>(cadastro, "txtNomeAnimal").Text = "BIDU";
+                Telas.Controle<TextBox>(cadastro, "txtPorte").Text = "PEQUENO";
+                Confirma(cadastro);
 
-                Assert.Equal(new[] { "Selecione o DONO para o PET!", "Informe um NOME para o PET!", "Informe o PORTE do PET!", "Informe a ESPÉCIE do PET!" }, telas.Mensagens);
+                Assert.Equal(new[] { "Selecione o DONO para o PET!", "Informe um NOME para o PET!", "Informe o PORTE do PET!", "Informe a ESPÉCIE do PET!", "Informe a ESPÉCIE do PET!" }, telas.Mensagens);
                 Assert.Equal(0L, Banco.Escalar("select count(*) from tb_petshopanimal"));
             }
         }

@@ -62,6 +62,11 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             // stored in uppercase.
             get { return "select id, iddono, nomepet, nomedono, pelagem, especie, raca, sexo_macho, sexo_femea, castrado_sim, castrado_nao, peso from tb_petshopanimal where nomepet like @desc or nomedono like @desc"; }
         }
+        protected string QuerySelecionarPetPorId
+        {
+            // Like the company lookup, this returns pet codes from the id upward.
+            get { return "select id, iddono, nomepet, nomedono, pelagem, especie, raca, sexo_macho, sexo_femea, castrado_sim, castrado_nao, peso from tb_petshopanimal where id >= @id order by id"; }
+        }
         protected string QueryBuscarDono
         {
             get { return "select codigo, t1_text2, t4_text2, t1_text5, t1_text6, t2_text2, t2_text5, t2_text3, t2_text6 from tb020 where t1_text2 like @desc"; }
@@ -163,11 +168,9 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         {
             if (Validacao.ENumerico(param))
             {
-                // A numeric pet search runs the company range query against tb020, not
-                // tb_petshopanimal.
                 PostgreSqlBase.Command.Parameters.AddWithValue("@id", param);
-                if (tipoBusca == "Todos") { return QuerySelecionarPorId; }
-                else { return QuerySelecionarPorId; }
+                if (tipoBusca == "Todos") { return QuerySelecionarPetPorId; }
+                else { return QuerySelecionarPetPorId; }
             }
             else
             {
