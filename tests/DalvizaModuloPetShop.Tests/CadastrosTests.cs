@@ -49,7 +49,7 @@ namespace DalvizaModuloPetShop.Tests
             // O segundo passo (Atualizar() sem consulta) devolve 3; a linha já foi gravada no primeiro.
             new OpCliente().AtualizaDadosCliente(new Cliente { IdCliente = 4, NomeCliente = "PEDRO COSTA", Complemento = "APTO 5" });
 
-            Assert.Equal("PEDRO COSTA|APTO 5", Banco.Escalar("select concat_ws('|', t1_text2, t3_text5) from tb020 where codigo = 4"));
+            Assert.Equal("PEDRO COSTA|APTO 5", Banco.Escalar("select concat_ws('|', t1_text2, t2_text4) from tb020 where codigo = 4"));
         }
 
         [Fact]

@@ -46,7 +46,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         {
           // The where clause and the set clause both use @idcliente, so the key is rewritten with
           // its own value and cannot change through this update.
-          get { return "update tb020 set codigo = @idcliente, t1_text2 =@nomecliente, t1_text3 =@rgie, t1_text4 =@cpfcnpj, t1_comb4 =@categoria, CodReg = @regimetributario, t1_comb2 = @tipotel1, t1_text5 = @tel1, t1_comb3 = @tipotel2, t1_text6 = @tel2, t2_text1 = @cep, t2_comb1 = @uf, t2_text2 = @endereco, t2_text6 = @cidade, t2_text5 = @numero, t3_text5 = @complemento, t2_text7 = @email, t2_text3 = @bairro, t2_text9 = @observacao, t4_text12 = @razao where codigo = @idcliente"; }  
+          get { return "update tb020 set codigo = @idcliente, t1_text2 =@nomecliente, t1_text3 =@rgie, t1_text4 =@cpfcnpj, t1_comb4 =@categoria, CodReg = @regimetributario, t1_comb2 = @tipotel1, t1_text5 = @tel1, t1_comb3 = @tipotel2, t1_text6 = @tel2, t2_text1 = @cep, t2_comb1 = @uf, t2_text2 = @endereco, t2_text6 = @cidade, t2_text5 = @numero, t2_text4 = @complemento, t2_text7 = @email, t2_text3 = @bairro, t2_text9 = @observacao, t4_text12 = @razao where codigo = @idcliente"; }  
         }
 
         // Propiedades de comando
