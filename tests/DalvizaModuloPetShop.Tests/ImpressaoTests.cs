@@ -71,6 +71,7 @@ namespace DalvizaModuloPetShop.Tests
         public void ImprimeCheckListDoAgendamento()
         {
             var id = AgendamentoComCheckIn();
+            Banco.Escalar("insert into tb_petshopchecklistout values (" + id + ", false, true, false, false, false, false, false, false, false, 'banho tomado')");
 
             var texto = Imprime(() => new CheckListAgendamentoReport().ImprimeCheckList(id));
 
@@ -82,6 +83,8 @@ namespace DalvizaModuloPetShop.Tests
             Assert.Contains("CarrapatoCheckIn = True", texto);
             Assert.Contains("UnhasCompridasCheckIn = True", texto);
             Assert.Contains("OutrosCheckIn = orelha suja", texto);
+            Assert.Contains("PulgaCheckOut = True", texto);
+            Assert.Contains("OutrosCheckOut = banho tomado", texto);
         }
 
         [Fact]

@@ -28,8 +28,8 @@ namespace Dalviza.ModuloPetShop.BLL.Report
         /// <version> 0.1 </version>
         public void ImprimeCheckList(int idagendamento)
         {
-            // Must be set before ProcessaRelatorio, because PreencheDonoPet reads the appointment
-            // id from this field, not from the argument.
+            // Must be set before ProcessaRelatorio, because PreencheDonoPet and PreencheCheckOut
+            // read the appointment id from this field, not from the argument.
             objCheckListIn.IdAgendamentoCheckIn = idagendamento;
             PreencheCheckIn();
             ProcessaRelatorio(objCheckListIn);
@@ -97,6 +97,7 @@ namespace Dalviza.ModuloPetShop.BLL.Report
 
         private void PreencheCheckOut()
         {
+            objCheckOut.IdAgendamentoCheckOut = objCheckListIn.IdAgendamentoCheckIn;
             objCheckOut.SelecionaPorIdAgendamento();
             objCheckOut.StartReader();
             if (!objCheckOut.Reader.HasRows) return;
