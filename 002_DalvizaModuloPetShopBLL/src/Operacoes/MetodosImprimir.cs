@@ -40,6 +40,12 @@ namespace Dalviza.ModuloPetShop.BLL.Operacoes
             //Setup the report rendering device information. We want the entire report on one page.     
             string deviceInfo = "<DeviceInfo>  <OutputFormat>EMF</OutputFormat>  <PageWidth>120mm</PageWidth>  <PageHeight>500mm</PageHeight>  <MarginTop>0mm</MarginTop>  <MarginLeft>0mm</MarginLeft>  <MarginRight>0mm</MarginRight>  <MarginBottom>0mm</MarginBottom></DeviceInfo>";
 
+            // Drops the pages from any earlier render so they are not printed again with this
+            // report.
+            foreach (Stream stream in _mStreams)
+                stream.Dispose();
+            _mStreams.Clear();
+
             Warning[] warnings;
 
             // Generate the report in EMF format, one stream for each report page.            
@@ -64,6 +70,7 @@ namespace Dalviza.ModuloPetShop.BLL.Operacoes
             Rectangle adjustedRect = ev.PageBounds;
 
             ev.Graphics.DrawImage(pageImage, adjustedRect);
+            pageImage.Dispose();
 
             // Prepare for the next page. Make sure we haven`t hit the end.
             if (_mCurrentPageIndex < _mStreams.Count)
