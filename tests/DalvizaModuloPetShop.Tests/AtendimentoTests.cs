@@ -100,6 +100,16 @@ namespace DalvizaModuloPetShop.Tests
                 Assert.Empty(Telas.Controle<DataGridView>(principal, "dgvFinalizados").Rows);
             }
         }
+
+        [Fact]
+        public void CheckOutLigadoEInseridoPelaEntidadeGravaALinha()
+        {
+            var id = AgendamentoDeHoje("Finalizado", true);
+            var checkOut = new Dalviza.ModuloPetShop.BLL.Entidades.CheckOut { IdAgendamentoCheckOut = id, PulgaCheckOut = true, OutrosCheckOut = "sem pulgas" };
+
+            Assert.Equal(1, checkOut.AdicionaCheckOutAgendamento(checkOut).InserirCheckOut());
+            Assert.Equal(id + "|t|sem pulgas", Banco.Escalar("select concat_ws('|', idagendamento, pulga, outros) from tb_petshopchecklistout"));
+        }
     
         [Fact]
         public void BanhoETosaMudaAEtapaEGravaOCheckOut()

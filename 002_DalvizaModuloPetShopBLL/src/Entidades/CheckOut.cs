@@ -98,13 +98,13 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         }
 
         /// <summary>
-        /// Runs QueryInserir through a new PostgreSqlBase with null parameters, so nothing bound on
-        /// Command is used.
+        /// Runs QueryInserir through a new PostgreSqlBase with the parameters bound on Command by
+        /// AdicionaCheckOutAgendamento.
         /// </summary>
         public int InserirCheckOut()
         {
             PostgreSqlBase ent = new PostgreSqlBase();
-            return Convert.ToInt32(ent.RunNonQuerySql(QueryInserir, Banco, null));
+            return Convert.ToInt32(ent.RunNonQuerySql(QueryInserir, Banco, Command));
         }
         #endregion
 
