@@ -195,6 +195,7 @@ namespace Dalviza.ModuloPetShop.Forms
                     }
                 }
             }
+            _agendamento.Dispose();
         }
 
         private void LimpaCampos()
@@ -228,6 +229,7 @@ namespace Dalviza.ModuloPetShop.Forms
                 _objCon.RunQueryTableSql(
                     "select descricao from tb_petshopservicoadicionado where idagendamento = '" + _codAgendamento +
                     "'");
+            Connection.Close();
         }
 
         /// <summary>

@@ -110,6 +110,27 @@ namespace DalvizaModuloPetShop.Tests
             Assert.Equal(1, checkOut.AdicionaCheckOutAgendamento(checkOut).InserirCheckOut());
             Assert.Equal(id + "|t|sem pulgas", Banco.Escalar("select concat_ws('|', idagendamento, pulga, outros) from tb_petshopchecklistout"));
         }
+
+        [Fact]
+        public void AtualizaStatusFechaAConexaoQueAbreAoCarregar()
+        {
+            AgendamentoDeHoje("Aguardando", true);
+            using (var telas = new Telas())
+            {
+                telas.Quando<FrmBanhoTosa>(f =>
+                {
+                    Telas.Clique(Telas.Controle<Button>(f, "btnEditarBanhoTosa"));
+                    Telas.DuploClique(Telas.Controle<DataGridView>(f, "dgvAnimaisAgendados"), 0);
+                    Telas.Clique(Telas.Controle<Button>(f, "btnVoltar"));
+                });
+                telas.Quando<FrmAnimaisAgendados>(f => Telas.Clique(Telas.Controle<Button>(f, "btnCancelaAttServico")));
+                var principal = new FrmPrincipal();
+                principal.Show();
+                Telas.Clique(Telas.Controle<Button>(principal, "btnBanhoTosa"));
+
+                Assert.Equal(System.Data.ConnectionState.Closed, FrmAnimaisAgendados.Connection.State);
+            }
+        }
     
         [Fact]
         public void BanhoETosaMudaAEtapaEGravaOCheckOut()
