@@ -191,7 +191,10 @@ namespace Dalviza.ModuloPetShop.Forms
             // With no matching row the method returns without opening the dialog, and the grid
             // stays in edit mode.
             if (!_objBanhoTosa.Reader.HasRows)
+            {
+                frm.Dispose();
                 return;
+            }
             _objServico.IdAgendamento = Convert.ToInt32(_objBanhoTosa.Reader["id"].ToString());
             frm.txtNomeDono.Text = _objBanhoTosa.Reader["nomedono"].ToString();
             frm.txtNomeAnimalAgendado.Text = _objBanhoTosa.Reader["nomepet"].ToString();
@@ -201,6 +204,7 @@ namespace Dalviza.ModuloPetShop.Forms
             // Modal, so the grid reload below only runs after the dialog closes and shows any
             // status it changed.
             frm.ShowDialog();
+            frm.Dispose();
             // Each edit session opens one booking, then the form leaves edit mode.
             DesabilitaMouseDoubleClick();
             dgvAnimaisAgendados.DataSource = _objBanhoTosa.Preenche();
