@@ -50,24 +50,42 @@ namespace DalvizaModuloPetShop.Tests
             Assert.Equal("{BANHO}", Assert.Single(dt.Rows.Cast<DataRow>())["servico"]);
         }
 
+        private static void Clinica()
+        {
+            Banco.Escalar("insert into tb_petshopcirurgia (idagendamento, nomepet, nomedono, data, cobrado) values (1, 'REX', 'MARIA SILVA', current_date, true), (6, 'TOTO', 'JOAO', current_date, true);" +
+                          "insert into tb_petshoplistacirurgia (idagendamento, nomepet, nomedono, descricao) values (1, 'REX', 'MARIA SILVA', 'CASTRACAO'), (6, 'TOTO', 'JOAO', 'CASTRACAO');" +
+                          "insert into tb_petshopexame (idagendamento, nomepet, nomedono, data, cobrado) values (2, 'REX', 'MARIA SILVA', current_date, true);" +
+                          "insert into tb_petshoplistaexame (idagendamento, nomepet, nomedono, descricao) values (2, 'REX', 'MARIA SILVA', 'HEMOGRAMA');" +
+                          "insert into tb_petshopinternacao (idagendamento, nomepet, nomedono, data, cobrado) values (3, 'REX', 'MARIA SILVA', current_date, true);" +
+                          "insert into tb_petshopvacinavermifugo (idagendamento, nomepet, nomedono, datavacinavermifugo, cobrado) values (4, 'REX', 'MARIA SILVA', current_date, true);" +
+                          "insert into tb_petshopaplicacoes (idagendamento, nomepet, nomedono, descricao) values (4, 'REX', 'MARIA SILVA', 'VACINA V10');" +
+                          "insert into tb_petshopretorno (idagendamento, nomepet, nomedonopet, dataretorno) values (5, 'REX', 'MARIA SILVA', current_date)");
+        }
+
         [Theory]
-        [InlineData("Cirurgia", "idagendamento", "1")]
+        [InlineData("Cirurgia", "idagendamento", "1,6")]
         [InlineData("Exame", "idagendamento", "2")]
+        [InlineData("Internação", "idagendamento", "3")]
         [InlineData("Vacina/Vermifugo", "idagendamento", "4")]
         [InlineData("Retorno", "idagendamento", "5")]
-        [InlineData("Todos", "ServicoClinica", "Cirurgia,Exame,Internação,Vacina/Vermifugação")]
+        [InlineData("Todos", "ServicoClinica", "Cirurgia,Cirurgia,Exame,Internação,Vacina/Vermifugação")]
         public void PesquisaVeterinarioPorPacote(string pacote, string coluna, string esperado)
         {
-            Banco.Escalar("insert into tb_petshopcirurgia (idagendamento, nomepet, data, cobrado) values (1, 'REX', current_date, true);" +
-                          "insert into tb_petshoplistacirurgia (idagendamento, descricao) values (1, 'CASTRACAO');" +
-                          "insert into tb_petshopexame (idagendamento, nomepet, data, cobrado) values (2, 'REX', current_date, true);" +
-                          "insert into tb_petshoplistaexame (idagendamento, descricao) values (2, 'HEMOGRAMA');" +
-                          "insert into tb_petshopinternacao (idagendamento, nomepet, data, cobrado) values (3, 'REX', current_date, true);" +
-                          "insert into tb_petshopvacinavermifugo (idagendamento, nomepet, datavacinavermifugo, cobrado) values (4, 'REX', current_date, true);" +
-                          "insert into tb_petshopaplicacoes (idagendamento, descricao) values (4, 'VACINA V10');" +
-                          "insert into tb_petshopretorno (idagendamento, nomepet, dataretorno) values (5, 'REX', current_date)");
+            Clinica();
 
             Assert.Equal(esperado, Coluna(new Agendamento().PesquisaAgendamento(null, null, "", "", "", pacote, "Veterinario"), coluna));
+        }
+
+        [Theory]
+        [InlineData("Exame", "re", "idagendamento", "2")]
+        [InlineData("Vacina/Vermifugo", "re", "idagendamento", "4")]
+        [InlineData("Retorno", "re", "idagendamento", "5")]
+        [InlineData("Todos", "re", "ServicoClinica", "Cirurgia,Exame,Internação,Vacina/Vermifugação")]
+        public void PesquisaVeterinarioPeloPetPeloDonoEPelaData(string pacote, string pet, string coluna, string esperado)
+        {
+            Clinica();
+
+            Assert.Equal(esperado, Coluna(new Agendamento().PesquisaAgendamento(DateTime.Today, DateTime.Today, pet, "", "maria", pacote, "Veterinario"), coluna));
         }
 
         [Fact]

@@ -221,13 +221,13 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                 if (nomeanimal != "")
                 {
                     Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
-                    select += "  and nomepet like @nomepet";
+                    select += "  and a.nomepet like @nomepet";
                 }
 
                 if (nomedono != "")
                 {
                     Command.Parameters.AddWithValue("@nomedono", "%" + nomedono.ToUpper() + "%");
-                    select += " and nomedono like @nomedono";
+                    select += " and a.nomedono like @nomedono";
                 }
 
                 if (datainicial.HasValue)
@@ -247,8 +247,8 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             else if (pacote == "Internação")
             {
                 // Hospital stays are not joined to a service list, so there is no group by and the
-                // columns keep their own names.
-                select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, medicacao, motivo, horamedicacao, observacao, alta, horaalta, cobrado, valorinternacao from tb_petshopinternacao where id = @id and cobrado = 't'";
+                // columns keep their own names; the rows are ordered by data.
+                select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, medicacao, motivo, horamedicacao, observacao, alta, horaalta, cobrado, valorinternacao from tb_petshopinternacao where cobrado = 't'";
 
                 if (nomeanimal != "")
                 {
@@ -274,7 +274,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                     select += " and data <= @datafinal ";
                 }
 
-                query = select + orderBy;
+                query = select + " order by data asc";
             }
             else if (pacote == "Vacina/Vermifugo")
             {
@@ -286,13 +286,13 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                 if (nomeanimal != "")
                 {
                     Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
-                    select += "  and nomepet like @nomepet";
+                    select += "  and a.nomepet like @nomepet";
                 }
 
                 if (nomedono != "")
                 {
                     Command.Parameters.AddWithValue("@nomedono", "%" + nomedono.ToUpper() + "%");
-                    select += " and nomedono like @nomedono";
+                    select += " and a.nomedono like @nomedono";
                 }
 
                 if (datainicial.HasValue)
@@ -313,7 +313,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             {
                 // The follow-up table uses different column names (iddonopet, nomedonopet,
                 // dataretorno). They are aliased so the result lines up with the other searches.
-                select = "select id, idpet, idagendamento, nomepet, iddonopet, nomedonopet as nomedono, dataretorno as datainicial, horaretorno as horarioagendamento, observacao, motivoretorno as obs, status, anaminesia, diagnostico from tb_petshopretorno where id = @id";
+                select = "select id, idpet, idagendamento, nomepet, iddonopet, nomedonopet as nomedono, dataretorno as datainicial, horaretorno as horarioagendamento, observacao, motivoretorno as obs, status, anaminesia, diagnostico from tb_petshopretorno where 1 = 1";
 
                 if (nomeanimal != "")
                 {
@@ -324,7 +324,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                 if (nomedono != "")
                 {
                     Command.Parameters.AddWithValue("@nomedono", "%" + nomedono.ToUpper() + "%");
-                    select += " and nomedono like @nomedono";
+                    select += " and nomedonopet like @nomedono";
                 }
 
                 if (datainicial.HasValue)
@@ -361,21 +361,23 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             CultureInfo cult = new CultureInfo("pt-BR");
             DataTable dataTable = new DataTable();
             DataTable dataTable1 = new DataTable();
-            // These queries run through a separate AcPostgreSqlBase instance, not through this
-            // instance's Command.
+            // These queries run through a separate AcPostgreSqlBase instance, on the same shared
+            // static Command that the parameters below are added to.
             _objCon = new AcPostgreSqlBase();
+            items = items1 = items2 = items3 = null;
 
             if (pacote == "Todos")
             {
                 if (nomeanimal != "")
                 {
-                    // Counts use an exact, upper-cased name match, but the row query built below
-                    // uses LiteralTexto(nomeanimal) without ToUpper. The count and the rows can
-                    // therefore disagree when the stored name differs in case.
-                    int qtdCirurgia = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopcirurgia where nomepet = " + LiteralTexto(nomeanimal.ToUpper()) + " and cobrado = 't'"));
+                    // Counts and rows match the name as the other searches do: upper-cased, anywhere
+                    // in the stored name.
+                    Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
+                    int qtdCirurgia = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopcirurgia where nomepet like @nomepet and cobrado = 't'"));
                     if (qtdCirurgia != 0)
                     {
-                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data as dataconsulta, hora as horaconsulta, motivo as diagnostico, observacao, valoranestesista, cobrado, valorcirurgia from tb_petshopcirurgia where nomepet = " + LiteralTexto(nomeanimal) + " and cobrado = 't'";
+                        Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
+                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data as dataconsulta, hora as horaconsulta, motivo as diagnostico, observacao, valoranestesista, cobrado, valorcirurgia from tb_petshopcirurgia where nomepet like @nomepet and cobrado = 't'";
                         query = " order by dataconsulta asc";
                         if (nomedono != "")
                         {
@@ -418,7 +420,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                     int qtdCirurgia = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopcirurgia where cobrado = 't'"));
                     if (qtdCirurgia != 0)
                     {
-                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data as dataconsulta, hora as horaconsulta, motivo, observacao, valoranestesista, cobrado, valorcirurgia from tb_petshopcirurgia where id = @id and cobrado = 't'";
+                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data as dataconsulta, hora as horaconsulta, motivo, observacao, valoranestesista, cobrado, valorcirurgia from tb_petshopcirurgia where cobrado = 't'";
                         query = " order by dataconsulta asc";
                         if (nomeanimal != "")
                         {
@@ -464,10 +466,11 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
 
                 if (nomeanimal != "")
                 {
-                    int qtdExame = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopexame where nomepet = " + LiteralTexto(nomeanimal) + " and cobrado = 't'"));
+                    Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
+                    int qtdExame = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopexame where nomepet like @nomepet and cobrado = 't'"));
                     if (qtdExame != 0)
                     {
-                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, motivo, observacao, encaminhamentoexame, cobrado, valorexame from tb_petshopexame where id = @id and cobrado = 't'";
+                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, motivo, observacao, encaminhamentoexame, cobrado, valorexame from tb_petshopexame where cobrado = 't'";
                         query = " order by data asc";
                         if (nomeanimal != "")
                         {
@@ -512,7 +515,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                     int qtdExame = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopexame where cobrado = 't'"));
                     if (qtdExame != 0)
                     {
-                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, motivo, observacao, encaminhamentoexame, cobrado, valorexame from tb_petshopexame where id = @id and cobrado = 't'";
+                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, motivo, observacao, encaminhamentoexame, cobrado, valorexame from tb_petshopexame where cobrado = 't'";
                         query = " order by data asc";
                         if (nomeanimal != "")
                         {
@@ -555,10 +558,11 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
 
                 if (nomeanimal != "")
                 {
-                    int qtdInternacao = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopinternacao where nomepet = " + LiteralTexto(nomeanimal) + " and cobrado = 't'"));
+                    Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
+                    int qtdInternacao = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopinternacao where nomepet like @nomepet and cobrado = 't'"));
                     if (qtdInternacao != 0)
                     {
-                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, medicacao, motivo, horamedicacao, observacao, alta, horaalta, cobrado, valorinternacao from tb_petshopinternacao where id = @id and cobrado = 't'";
+                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, medicacao, motivo, horamedicacao, observacao, alta, horaalta, cobrado, valorinternacao from tb_petshopinternacao where cobrado = 't'";
                         query = " order by data asc";
                         if (nomeanimal != "")
                         {
@@ -603,7 +607,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                     int qtdInternacao = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopinternacao where cobrado = 't'"));
                     if (qtdInternacao != 0)
                     {
-                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, medicacao, motivo, horamedicacao, observacao, alta, horaalta, cobrado, valorinternacao from tb_petshopinternacao where id = @id and cobrado = 't'";
+                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, medicacao, motivo, horamedicacao, observacao, alta, horaalta, cobrado, valorinternacao from tb_petshopinternacao where cobrado = 't'";
                         query = " order by data asc";
                         if (nomeanimal != "")
                         {
@@ -646,10 +650,11 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
 
                 if (nomeanimal != "")
                 {
-                    int qtdVacinaVermifugacao = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopvacinavermifugo where nomepet = " + LiteralTexto(nomeanimal) + " and cobrado = 't'"));
+                    Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
+                    int qtdVacinaVermifugacao = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopvacinavermifugo where nomepet like @nomepet and cobrado = 't'"));
                     if (qtdVacinaVermifugacao != 0)
                     {
-                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, datavacinavermifugo, proxvacinavermifugo, hora, observacao, cobrado, valortotal from tb_petshopvacinavermifugo where id = @id and cobrado = 't'";
+                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, datavacinavermifugo, proxvacinavermifugo, hora, observacao, cobrado, valortotal from tb_petshopvacinavermifugo where cobrado = 't'";
                         query = " order by datavacinavermifugo asc";
                         if (nomeanimal != "")
                         {
@@ -696,7 +701,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                     int qtdVacinaVermifugacao = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select count(*) from tb_petshopvacinavermifugo where cobrado = 't'"));
                     if (qtdVacinaVermifugacao != 0)
                     {
-                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, datavacinavermifugo, proxvacinavermifugo, hora, observacao, cobrado, valortotal from tb_petshopvacinavermifugo where id = @id and cobrado = 't'";
+                        select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, datavacinavermifugo, proxvacinavermifugo, hora, observacao, cobrado, valortotal from tb_petshopvacinavermifugo where cobrado = 't'";
                         query = " order by datavacinavermifugo asc";
                         if (nomeanimal != "")
                         {
@@ -738,10 +743,8 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                         }).ToList();
                     }
                 }
-                // items..items3 are instance fields and are never cleared here. A section whose
-                // count is zero skips its assignment, so on a reused instance that list still
-                // holds rows from an earlier call. A list that was never assigned stays null, and
-                // ConvertToDataTable skips it.
+                // items..items3 are cleared at the start of each call. A section whose count is
+                // zero leaves its list null, and ConvertToDataTable skips it.
                 dataTable1 = ConvertToDataTable(items, items1, items2, items3);
             }
 
