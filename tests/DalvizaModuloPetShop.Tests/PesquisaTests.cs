@@ -77,15 +77,15 @@ namespace DalvizaModuloPetShop.Tests
         }
 
         [Theory]
-        [InlineData("Exame", "re", "idagendamento", "2")]
-        [InlineData("Vacina/Vermifugo", "re", "idagendamento", "4")]
-        [InlineData("Retorno", "re", "idagendamento", "5")]
-        [InlineData("Todos", "re", "ServicoClinica", "Cirurgia,Exame,Internação,Vacina/Vermifugação")]
-        public void PesquisaVeterinarioPeloPetPeloDonoEPelaData(string pacote, string pet, string coluna, string esperado)
+        [InlineData("Exame", "idagendamento", "2")]
+        [InlineData("Vacina/Vermifugo", "idagendamento", "4")]
+        [InlineData("Retorno", "idagendamento", "5")]
+        [InlineData("Todos", "ServicoClinica", "Cirurgia,Exame,Internação,Vacina/Vermifugação")]
+        public void PesquisaVeterinarioPeloPetPeloDonoEPelaData(string pacote, string coluna, string esperado)
         {
             Clinica();
 
-            Assert.Equal(esperado, Coluna(new Agendamento().PesquisaAgendamento(DateTime.Today, DateTime.Today, pet, "", "maria", pacote, "Veterinario"), coluna));
+            Assert.Equal(esperado, Coluna(new Agendamento().PesquisaAgendamento(DateTime.Today, DateTime.Today, "re", "", "maria", pacote, "Veterinario"), coluna));
         }
 
         [Fact]
