@@ -148,8 +148,6 @@ CREATE TABLE tb_petshopchecklistin (
 );
 
 CREATE TABLE tb_petshopchecklistout (LIKE tb_petshopchecklistin INCLUDING ALL);
--- tb_petshopchecklist é o checklist de chegada sob outro nome: a alteração do check-in (CheckIn) grava por ele.
-CREATE VIEW tb_petshopchecklist AS SELECT * FROM tb_petshopchecklistin;
 
 CREATE TABLE tb_petshopreceituario (
     id serial PRIMARY KEY,

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Dalviza.ModuloPetShop.BLL.Entidades;
 using Dalviza.ModuloPetShop.Forms;
 using Dalviza.ModuloPetShop.Forms.Sistema;
 using Xunit;
@@ -67,6 +68,19 @@ namespace DalvizaModuloPetShop.Tests
 
                 Assert.Equal(id + "|t|t|pulgas no dorso", Banco.Escalar("select string_agg(concat_ws('|', idagendamento, carrapato, pulga, outros), ';') from tb_petshopchecklistin"));
             }
+        }
+
+        [Fact]
+        public void CheckListPelaBllAtualizaAChegadaEGravaASaida()
+        {
+            Banco.Escalar("insert into tb_petshopchecklistin values (7, true, false, false, false, false, false, false, false, false, 'pelo embolado')");
+            var checkIn = new CheckIn { IdAgendamentoCheckIn = 7, PulgaCheckIn = true, OutrosCheckIn = "sem pulgas" };
+
+            Assert.Equal(1, new OpCheckList().AtualizaCheckIn(checkIn));
+            checkIn.AdicionaCheckIn(checkIn);
+            Assert.Equal(1, checkIn.InserirCheckOut());
+            foreach (var tabela in new[] { "tb_petshopchecklistin", "tb_petshopchecklistout" })
+                Assert.Equal("7|f|t|sem pulgas", Banco.Escalar("select string_agg(concat_ws('|', idagendamento, carrapato, pulga, outros), ';') from " + tabela));
         }
 
         [Fact]

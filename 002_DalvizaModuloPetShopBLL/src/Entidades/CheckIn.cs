@@ -39,10 +39,10 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         private string QueryInserirCheckOut => @"insert into tb_petshopchecklistout(idagendamento, carrapato, pulga, verme, unhas_grandes, lesao, nos, dentes, ouvidos, bravo, outros) values(@idagendamento, @carrapato, @pulga, @verme, @unhas_grandes, @lesao, @nos, @dentes, @ouvidos, @bravo, @outros) ";
         private string QueryBuscaPorIdAgendamento => @"select * from tb_petshopchecklistin where idagendamento = @idagendamento";
         /// <summary>
-        /// Updates tb_petshopchecklist by booking id; idagendamento is set to the value it is
+        /// Updates tb_petshopchecklistin by booking id; idagendamento is set to the value it is
         /// matched on, so it never changes.
         /// </summary>
-        private string QueryAtualizaCheckList => @"update tb_petshopchecklist set idagendamento =@idagendamento, carrapato =@carrapato, pulga =@pulga, verme =@verme, unhas_grandes =@unhas_grandes, lesao =@lesao, nos =@nos, dentes = @dentes, ouvidos =@ouvidos, bravo =@bravo, outros =@outros where idagendamento = @idagendamento";        
+        private string QueryAtualizaCheckList => @"update tb_petshopchecklistin set idagendamento =@idagendamento, carrapato =@carrapato, pulga =@pulga, verme =@verme, unhas_grandes =@unhas_grandes, lesao =@lesao, nos =@nos, dentes = @dentes, ouvidos =@ouvidos, bravo =@bravo, outros =@outros where idagendamento = @idagendamento";        
         protected string QueryPreencheRel => @"select * from tb_petshopchecklistin where idagendamento = @idagendamento";
         #endregion
 
@@ -112,15 +112,15 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
 
         #region InserirCheckOut
         /// <summary>
-        /// Runs the departure insert through a new PostgreSqlBase with null parameters, so nothing
-        /// bound on Command is used.
+        /// Runs the departure insert through a new PostgreSqlBase with the parameters bound on
+        /// Command (AdicionaCheckIn), as Inserir does.
         /// </summary>
         public int InserirCheckOut()
         {
             PostgreSqlBase ent = new PostgreSqlBase();
             // The result of RunNonQuerySql is converted to int as the value returned to the
             // caller.
-            return Convert.ToInt32(ent.RunNonQuerySql(QueryInserirCheckOut, Banco, null));
+            return Convert.ToInt32(ent.RunNonQuerySql(QueryInserirCheckOut, Banco, Command));
         }
         #endregion
 

@@ -39,8 +39,8 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         }
 
         /// <summary>
-        /// Although named as an update, the second step calls Inserir, so a new row is written and
-        /// its id replaces objCheckIn.Id.
+        /// AtualizaCheckList binds the values and updates the booking's row in one step, so an
+        /// update that throws returns 2.
         /// </summary>
         public int AtualizaCheckIn(CheckIn objCheckIn)
         {
@@ -52,16 +52,6 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             {
                 Console.WriteLine(ex.Message);
                 return 2;
-            }
-
-            try
-            {
-                objCheckIn.Id = objCheckIn.Inserir();
-            }
-            catch (Exception ex)
-            {
-                Console.WriteLine(ex.Message);
-                return 3;
             }
             return 1;
         }
