@@ -176,10 +176,10 @@ namespace Dalviza.ModuloPetShop.Forms
 
       _objCon = new DAL.BancoDeDados.PostgreSQL.PostgreSqlBase();
 
-      // Update is chosen only when this appointment holds the largest idagendamento in
-      // tb_petshopchecklistin. Any other id goes to insert, even if a check-in already exists for
-      // it.
-      string retorno = _objCon.RunNonQueryScalarSql("select max(idagendamento) from tb_petshopchecklistin");
+      // Update is chosen when this appointment already has a check-in in tb_petshopchecklistin;
+      // otherwise the scalar holds no id and the check-in is inserted.
+      DAL.BancoDeDados.PostgreSQL.PostgreSqlBase.Command.Parameters.AddWithValue("@idagendamento", _objCheckIn.IdAgendamentoCheckIn);
+      string retorno = _objCon.RunNonQueryScalarSql("select max(idagendamento) from tb_petshopchecklistin where idagendamento = @idagendamento");
 
       if (retorno == txtIdAgendamento.Text)
       {
@@ -269,8 +269,11 @@ namespace Dalviza.ModuloPetShop.Forms
 
         LimpaCampos();
       }
+      else
+      {
+        return;
+      }
 
-      // The delivery question is asked whether or not the check-out insert succeeded.
       if (Mensagem.ShowQuestion("Deseja realmente ENTREGAR o(a) "+txtNomePet.Text+" para seu Dono ?") == DialogResult.Yes)
       {
         if (Mensagem.ShowQuestion("Deseja realizar a impressão do comprovante de Entrega?") == DialogResult.Yes)

@@ -75,26 +75,25 @@ namespace Dalviza.ModuloPetShop.Forms
             objCheckIn.IdAgendamentoCheckIn = Convert.ToInt32(txtIdAgendamento.Text);
             var idagendamento = objCheckIn.IdAgendamentoCheckIn;
 
-            // Only ticked boxes are written; an unticked box leaves the property as objCheckIn
-            // already holds it.
-            if (chkCarrapatoIn.Checked) { objCheckIn.CarrapatoCheckIn = true; }
-            if (chkPulgaIn.Checked) { objCheckIn.PulgaCheckIn = true; }
-            if (chkVermeIn.Checked) { objCheckIn.VermeCheckIn = true; }
-            if (chkUnhasGrandesIn.Checked) { objCheckIn.UnhasCompridasCheckIn = true; }
-            if (chkLesaoIn.Checked) { objCheckIn.LesaoCheckIn = true; }
-            if (chkNosIn.Checked) { objCheckIn.NosCheckIn = true; }
-            if (chkDentesIn.Checked) { objCheckIn.DentesCheckIn = true; }
-            if (chkOuvidosIn.Checked) { objCheckIn.OuvidosCheckIn = true; }
+            // Every box is written, as objCheckIn is kept between confirms.
+            objCheckIn.CarrapatoCheckIn = chkCarrapatoIn.Checked;
+            objCheckIn.PulgaCheckIn = chkPulgaIn.Checked;
+            objCheckIn.VermeCheckIn = chkVermeIn.Checked;
+            objCheckIn.UnhasCompridasCheckIn = chkUnhasGrandesIn.Checked;
+            objCheckIn.LesaoCheckIn = chkLesaoIn.Checked;
+            objCheckIn.NosCheckIn = chkNosIn.Checked;
+            objCheckIn.DentesCheckIn = chkDentesIn.Checked;
+            objCheckIn.OuvidosCheckIn = chkOuvidosIn.Checked;
 
             objCheckIn.OutrosCheckIn = txtObsCheckin.Text;
 
             _objCon = new PostgreSqlBase();
 
-            var ultimoidagendamento = _objCon.RunNonQueryScalarSql("select max(idagendamento) from tb_petshopchecklistin");
+            PostgreSqlBase.Command.Parameters.AddWithValue("@idagendamento", idagendamento);
+            var ultimoidagendamento = _objCon.RunNonQueryScalarSql("select max(idagendamento) from tb_petshopchecklistin where idagendamento = @idagendamento");
 
-            // Only when this appointment holds the highest idagendamento in tb_petshopchecklistin
-            // is its checklist updated; any other id is inserted. On an empty table the scalar
-            // holds no id, so the first checklist is inserted.
+            // When this appointment already has a row in tb_petshopchecklistin its checklist is
+            // updated; otherwise the scalar holds no id and the checklist is inserted.
             if (ultimoidagendamento == txtIdAgendamento.Text)
             {
                 //Codígo para atualizar Check List selecionado;

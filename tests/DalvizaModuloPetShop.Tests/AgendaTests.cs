@@ -182,6 +182,31 @@ namespace DalvizaModuloPetShop.Tests
         }
 
         [Fact]
+        public void EditarCheckListDoAgendamentoAtualizaASuaLinha()
+        {
+            var id = AgendamentoDeHoje("23:58");
+            Banco.Escalar("insert into tb_petshopchecklistin values (" + id + ", true, false, false, false, false, false, false, false, false, 'pelo embolado'), " +
+                "(" + (id + 1) + ", false, false, false, false, false, false, false, false, false, 'outro pet')");
+            using (var telas = new Telas())
+            {
+                telas.Quando<FrmChecklist>(f =>
+                {
+                    Telas.Controle<CheckBox>(f, "chkPulgaIn").Checked = true;
+                    Telas.Controle<TextBox>(f, "txtObsCheckin").Text = "pulgas no dorso";
+                    Telas.Clique(Telas.Controle<Button>(f, "btnConfirmaAttServico"));
+                });
+                var agenda = AbreAgenda();
+                Telas.Clique(Telas.Controle<Button>(agenda, "btnEditar"));
+                Telas.DuploClique(Telas.Controle<DataGridView>(agenda, "dgvAgendamento"), 0);
+                Telas.Clique(Telas.Controle<PictureBox>(agenda, "btnCheckList"));
+
+                Assert.Empty(telas.Mensagens);
+                Assert.Equal(id + "|t|t|pulgas no dorso;" + (id + 1) + "|f|f|outro pet",
+                    Banco.Escalar("select string_agg(concat_ws('|', idagendamento, carrapato, pulga, outros), ';' order by idagendamento) from tb_petshopchecklistin"));
+            }
+        }
+
+        [Fact]
         public void ServicosAdicionadosDoBanhoETosa()
         {
             var id = AgendamentoDeHoje("09:00");

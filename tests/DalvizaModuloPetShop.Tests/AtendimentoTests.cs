@@ -52,7 +52,9 @@ namespace DalvizaModuloPetShop.Tests
         public void CheckInRefeitoGravaAsNovasMarcacoesNaLinhaDoAgendamento()
         {
             var id = AgendamentoDeHoje("Aguardando");
-            Banco.Escalar("insert into tb_petshopchecklistin values (" + id + ", true, false, false, false, false, false, false, false, false, 'pelo embolado')");
+            var outro = AgendamentoDeHoje("Finalizado");
+            Banco.Escalar("insert into tb_petshopchecklistin values (" + id + ", true, false, false, false, false, false, false, false, false, 'pelo embolado'), " +
+                "(" + outro + ", false, false, false, false, false, false, false, false, false, 'calmo')");
             using (var telas = new Telas())
             {
                 telas.Quando<frmCheckIn>(f =>
@@ -66,7 +68,8 @@ namespace DalvizaModuloPetShop.Tests
                 principal.Show();
                 Telas.DuploClique(Telas.Controle<DataGridView>(principal, "dgvPendentes"), 0);
 
-                Assert.Equal(id + "|t|t|pulgas no dorso", Banco.Escalar("select string_agg(concat_ws('|', idagendamento, carrapato, pulga, outros), ';') from tb_petshopchecklistin"));
+                Assert.Equal(id + "|t|t|pulgas no dorso;" + outro + "|f|f|calmo",
+                    Banco.Escalar("select string_agg(concat_ws('|', idagendamento, carrapato, pulga, outros), ';' order by idagendamento) from tb_petshopchecklistin"));
             }
         }
 
