@@ -116,7 +116,7 @@ CREATE TABLE tb_petshopinternacao (
 
 CREATE TABLE tb_petshopvacinavermifugo (
     id serial PRIMARY KEY,
-    idagendamento int, idpet int, iddono int,
+    idagendamento int, idpet int, iddono int, idvacinavermifugo int,
     nomepet varchar(100), nomedono varchar(100),
     datavacinavermifugo date, proxvacinavermifugo date,
     hora varchar(10),

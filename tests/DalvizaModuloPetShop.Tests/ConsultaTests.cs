@@ -32,10 +32,22 @@ namespace DalvizaModuloPetShop.Tests
         {
             var op = new OpConsulta();
 
-            Assert.Equal(1, op.InserirVacinaVermifugo(new VacinaVermifugo { IdAgendamento = 6, NomePet = "REX", DataVacinaVermifugo = new DateTime(2026, 3, 5), ProxVacinaVermifugo = new DateTime(2027, 3, 5), ValorTotal = 90 }));
+            Assert.Equal(1, op.InserirVacinaVermifugo(new VacinaVermifugo { IdAgendamento = 6, NomePet = "REX", DataVacinaVermifugo = new DateTime(2026, 3, 5), IdVacinaVermifugo = 501, ProxVacinaVermifugo = new DateTime(2027, 3, 5), ValorTotal = 90 }));
             Assert.Equal(1, op.InserirAplicacoes(new Aplicacoes { IdAgendamento = 6, IdVacinaVermifugo = 501, Descricao = "VACINA V10", Valor = 90 }));
-            Assert.Equal("2027-03-05|90", Banco.Escalar("select concat_ws('|', proxvacinavermifugo, valortotal) from tb_petshopvacinavermifugo where idagendamento = 6"));
+            Assert.Equal("501|2027-03-05|90", Banco.Escalar("select concat_ws('|', idvacinavermifugo, proxvacinavermifugo, valortotal) from tb_petshopvacinavermifugo where idagendamento = 6"));
             Assert.Equal("501|VACINA V10", Banco.Escalar("select concat_ws('|', idvacinavermifugo, descricao) from tb_petshopaplicacoes where idagendamento = 6"));
+        }
+
+        [Fact]
+        public void GravaConsultaClinica()
+        {
+            var consulta = new ConsultaClinica { IdAgendamento = 12, IdPet = 1, NomePet = "REX", IdDonoPet = 1, NomeDonoPet = "MARIA SILVA", Anaminesia = "Apatia",
+                DataConsulta = new DateTime(2026, 3, 5), HoraConsulta = "09:30", Diagnostico = "Gastroenterite", Status = "Consulta Finalizada" };
+            consulta.AdicionaConsulta(consulta);
+
+            Assert.Equal(1, consulta.Inserir());
+            Assert.Equal("12|REX|MARIA SILVA|Apatia|2026-03-05|09:30|Gastroenterite|Consulta Finalizada", Banco.Escalar("select concat_ws('|', idagendamento, nomepet, nomedonopet, anaminesia, " +
+                "dataconsulta, horaconsulta, diagnostico, observacao) from tb_petshopconsultaclinica"));
         }
 
         [Fact]

@@ -33,7 +33,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
 
         protected override string QueryInserir
         {
-            get { return "insert into tb_petshopconsultaclinica(idagendamento, idpet, nomepet, iddonopet, nomedonopet, anaminesia, dataconsulta, horaconsulta, diagnostico, observacao) values(@idagendamento, @idpet, @nomepet, @iddonopet, @nomedonopet, @anaminesia, @dataconsulta, @horaconsulta, @diagnostico, @observacao) order by"; }
+            get { return "insert into tb_petshopconsultaclinica(idagendamento, idpet, nomepet, iddonopet, nomedonopet, anaminesia, dataconsulta, horaconsulta, diagnostico, observacao) values(@idagendamento, @idpet, @nomepet, @iddonopet, @nomedonopet, @anaminesia, @dataconsulta, @horaconsulta, @diagnostico, @observacao)"; }
         }
 
         public ConsultaClinica AdicionaConsulta(ConsultaClinica ent)
@@ -47,9 +47,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             PostgreSqlBase.Command.Parameters.AddWithValue("dataconsulta",ent.DataConsulta);
             PostgreSqlBase.Command.Parameters.AddWithValue("horaconsulta",ent.HoraConsulta);
             PostgreSqlBase.Command.Parameters.AddWithValue("diagnostico",ent.Diagnostico);
-            // Status is bound under "status", and the insert text has no placeholder with that
-            // name.
-            PostgreSqlBase.Command.Parameters.AddWithValue("status",ent.Status);
+            PostgreSqlBase.Command.Parameters.AddWithValue("observacao",ent.Status);
             return this;
         }
     }

@@ -19,7 +19,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         public double ValorTotal { get; set; }
         public bool Cobrado { get; set; }
         protected override string QueryInserir =>
-            "insert into tb_petshopvacinavermifugo(idagendamento, idpet, nomepet, iddono, nomedono, datavacinavermifugo, proxvacinavermifugo, observacao, valortotal, cobrado) values(@idagendamento, @idpet, @nomepet, @iddono, @nomedono, @datavacinavermifugo, @proxvacinavermifugo, @observacao, @valortotal, @cobrado)";
+            "insert into tb_petshopvacinavermifugo(idagendamento, idpet, nomepet, iddono, nomedono, datavacinavermifugo, idvacinavermifugo, proxvacinavermifugo, observacao, valortotal, cobrado) values(@idagendamento, @idpet, @nomepet, @iddono, @nomedono, @datavacinavermifugo, @idvacinavermifugo, @proxvacinavermifugo, @observacao, @valortotal, @cobrado)";
         public string QueryBuscarVacinaVermifugo => "select codigo, t1_text4, margem1 from tb041 where campo5 = 'VACINA'";
         private string QueryAtualizaCobrado => "update tb_petshopvacinavermifugo set cobrado = @cobrado where idagendamento = @idagendamento";
         public VacinaVermifugo AdicionaVacinaVermifugo(VacinaVermifugo ent)
