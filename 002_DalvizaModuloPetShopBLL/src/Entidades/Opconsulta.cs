@@ -257,9 +257,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         }
 
         /// <summary>
-        /// Returns the new header id, which a caller can use to link detail rows. Returns 0 if the
-        /// insert fails and 2 if binding fails, so a return of 2 cannot be told apart from a real
-        /// id of 2.
+        /// Returns the number of header rows inserted (1); 0 if binding or the insert fails.
         /// </summary>
         public int GeraHeader(GeraCobrancaSadin objGeraCobranca)
         {
@@ -270,7 +268,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             catch(Exception ex)
             {
                 Console.WriteLine(ex.Message);
-                return 2;
+                return 0;
             }
 
             try
@@ -286,7 +284,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         }
 
         /// <summary>
-        /// Like GeraHeader, returns the inserted id, 0 on an insert failure and 2 on a binding
+        /// Like GeraHeader, returns the number of detail rows inserted, 0 on a binding or insert
         /// failure.
         /// </summary>
         public int GeraDetail(GeraCobrancaSadin objGeraCobranca)
@@ -298,7 +296,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
-                return 2;
+                return 0;
             }
 
             try
