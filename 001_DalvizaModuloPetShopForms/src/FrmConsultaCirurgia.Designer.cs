@@ -88,6 +88,7 @@ namespace Dalviza.ModuloPetShop.Forms
             _formAgendarCirurgia.txtObservacao.Text = dgvConsultaCirurgia.CurrentRow.Cells["observacao"].Value.ToString();
             _formAgendarCirurgia.lblAgendaCirurgia.Text = "SemAção";
             _formAgendarCirurgia.ShowDialog();
+            _formAgendarCirurgia.Dispose();
         }
         private void PreencheConsultaClinica()
         {
@@ -132,6 +133,8 @@ namespace Dalviza.ModuloPetShop.Forms
                 _formConsultaClinica.ShowDialog();
 
             }
+            else
+                this.Close();
 
         }
         private void FormataGrid()

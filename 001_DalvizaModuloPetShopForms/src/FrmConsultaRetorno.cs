@@ -92,6 +92,7 @@ namespace Dalviza.ModuloPetShop.Forms
             frmRet.txtObservacao.Text = dgvRetornos.CurrentRow.Cells["observacao"].Value.ToString();
             frmRet.lblRetorno.Text = "SemAção";
             frmRet.ShowDialog();
+            frmRet.Dispose();
         }
 
         private void btnVoltar_Click(object sender, EventArgs e)
@@ -126,9 +127,13 @@ namespace Dalviza.ModuloPetShop.Forms
 
             c.SelecionaPorIdAgendamento();
             c.StartReader();
-            // With no matching appointment this screen stays open, and the consultation form it
+            // With no matching appointment this screen just closes; the consultation form it
             // built is never shown.
-            if (!c.Reader.HasRows) return;
+            if (!c.Reader.HasRows)
+            {
+                Close();
+                return;
+            }
 
             //Preenche os dados na tela da consulta da clinica
             _formConsultaClinica.mskTxtDataAgendada.Text = c.Reader["datainicial"].ToString();

@@ -113,7 +113,12 @@ namespace Dalviza.ModuloPetShop.Forms
             intern.Alta = chkAlta.Checked;
             // The Leave handler formats the value with "C", so the currency symbol is removed
             // before parsing. Under pt-BR, "150" becomes "R$ 150,00" and then 150.
-            intern.ValorInternacao = Convert.ToDouble(txtValorInternacao.Text.Replace("R$", ""));
+            if (!double.TryParse(txtValorInternacao.Text.Replace("R$", ""), out var valorInternacao))
+            {
+                Mensagem.ShowWarning("Informe o Valor da Internação!");
+                return;
+            }
+            intern.ValorInternacao = valorInternacao;
             intern.Cobrado = false;
 
             // Messages, the reopen and the clearing happen only when the insert returns 1. Any
@@ -156,6 +161,8 @@ namespace Dalviza.ModuloPetShop.Forms
             this.txtMotivoInternacao.Enabled = false;
             this.txtObservacao.Enabled = false;
             this.chkAlta.Enabled = false;
+            this.txtValorInternacao.Enabled = false;
+            this.btnConfirmaAttServico.Enabled = false;
         }
 
         private void txtValorInternacao_Leave(object sender, EventArgs e)

@@ -139,7 +139,8 @@ namespace DalvizaModuloPetShop.Tests
                 {
                     if (f.lblAgendarInternacao.Text == "SemAção")
                     {
-                        viu = new[] { f.txtNomePet.Text, f.mskTxtHoraInternacao.Text, f.txtMedicacao.Text, f.txtMotivoInternacao.Text, f.txtMedicacao.Enabled.ToString() };
+                        viu = new[] { f.txtNomePet.Text, f.mskTxtHoraInternacao.Text, f.txtMedicacao.Text, f.txtMotivoInternacao.Text, f.txtMedicacao.Enabled.ToString(),
+                            C<TextBox>(f, "txtValorInternacao").Enabled.ToString(), C<Button>(f, "btnConfirmaAttServico").Enabled.ToString() };
                         Telas.Clique(C<Button>(f, "btnCancelaAttServico"));
                         return;
                     }
@@ -154,7 +155,7 @@ namespace DalvizaModuloPetShop.Tests
                 Assert.Equal(new[] { "Dados Salvos com Sucesso!" }, telas.Mensagens);
                 Assert.Equal(_id + "|REX|MARIA SILVA|08:00|Soro 8/8h|Desidratação|vomitando|false|150",
                     Linha("select idagendamento || '|' || nomepet || '|' || nomedono || '|' || hora || '|' || medicacao || '|' || motivo || '|' || observacao || '|' || alta || '|' || valorinternacao from tb_petshopinternacao"));
-                Assert.Equal(new[] { "REX", "08:00", "Soro 8/8h", "Desidratação", "False" }, viu);
+                Assert.Equal(new[] { "REX", "08:00", "Soro 8/8h", "Desidratação", "False", "False", "False" }, viu);
                 Assert.Equal("SAO PAULO", consultas.Last().txtCidade.Text);
             }
         }
@@ -264,19 +265,50 @@ namespace DalvizaModuloPetShop.Tests
         }
 
         [Fact]
-        public void ConfirmarSemMotivoOuPrescricaoAvisaENaoGrava()
+        public void ConfirmarSemMotivoPrescricaoOuValorAvisaENaoGrava()
         {
             using (var telas = new Telas())
             {
                 foreach (Form tela in new Form[] { new FrmAgendarCirurgia(_id, "1", "MARIA SILVA", "1", "REX", "", "", "", ""),
-                             new FrmRetorno(_id, "1", "MARIA SILVA", "1", "REX", "", "", "", ""), new FrmReceituario(_id, "1", "MARIA SILVA", "1", "REX", "", "", "", "") })
+                             new FrmRetorno(_id, "1", "MARIA SILVA", "1", "REX", "", "", "", ""), new FrmReceituario(_id, "1", "MARIA SILVA", "1", "REX", "", "", "", ""),
+                             new FrmInternacao(_id, "1", "MARIA SILVA", "1", "REX", "", "", "", "") })
                 {
                     tela.Show();
-                    Telas.Clique(C<Button>(tela, "btnConfirmar"));
+                    Telas.Clique(C<Button>(tela, tela is FrmInternacao ? "btnConfirmaAttServico" : "btnConfirmar"));
                 }
 
-                Assert.Equal(new[] { "Informe o Motivo da Cirurgia!", "Informe o Motivo do Retorno!", "Informe a Prescrição!" }, telas.Mensagens);
-                Assert.Equal(0L, Banco.Escalar("select (select count(*) from tb_petshopcirurgia) + (select count(*) from tb_petshopretorno) + (select count(*) from tb_petshopreceituario)"));
+                Assert.Equal(new[] { "Informe o Motivo da Cirurgia!", "Informe o Motivo do Retorno!", "Informe a Prescrição!", "Informe o Valor da Internação!" }, telas.Mensagens);
+                Assert.Equal(0L, Banco.Escalar("select (select count(*) from tb_petshopcirurgia) + (select count(*) from tb_petshopretorno) + (select count(*) from tb_petshopreceituario) + " +
+                    "(select count(*) from tb_petshopinternacao)"));
+            }
+        }
+
+        [Fact]
+        public void VoltarDeUmaListaCujaLinhaNaoTemAgendamentoFechaALista()
+        {
+            // A primeira linha de cada lista é de um agendamento do REX que não existe mais.
+            Banco.Escalar("insert into tb_petshopretorno (idagendamento, iddonopet, nomepet) values (" + (_id + 1) + ", 1, 'REX'); " +
+                "insert into tb_petshopcirurgia (idagendamento, iddono, nomepet) values (" + (_id + 1) + ", 1, 'REX')");
+            using (var telas = new Telas())
+            {
+                var consultas = Consultas(telas, "btnRetornos", "btnCirurgias");
+                var fechou = new List<bool>();
+                Action<Form> voltar = f =>
+                {
+                    var fechando = false;
+                    f.FormClosing += (s, a) => fechando = true;
+                    Telas.Clique(C<Button>(f, "btnVoltar"));
+                    fechou.Add(fechando);
+                    if (!fechando) f.Close();
+                };
+                telas.Quando<FrmConsultaRetorno>(voltar);
+                telas.Quando<FrmConsultaCirurgia>(voltar);
+                PelaFila();
+                PelaFila();
+
+                Assert.Equal(new[] { true, true }, fechou);
+                Assert.Equal(2, consultas.Count);
+                Assert.Empty(telas.Mensagens);
             }
         }
 
