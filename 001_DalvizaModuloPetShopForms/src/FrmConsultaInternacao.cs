@@ -112,9 +112,13 @@ namespace Dalviza.ModuloPetShop.Forms
             Agenda.SelecionaPorIdAgendamento();
             Agenda.StartReader();
 
-            // Without a matching appointment this form stays open and the clinic form is never
+            // Without a matching appointment this form just closes and the clinic form is never
             // shown.
-            if (!Agenda.Reader.HasRows) return;
+            if (!Agenda.Reader.HasRows)
+            {
+                Close();
+                return;
+            }
             _formConsultaClinica.mskTxtDataAgendada.Text = Agenda.Reader["datainicial"].ToString();
             _formConsultaClinica.msktxtHoraAgendada.Text = Agenda.Reader["horarioagendamento"].ToString();
             _formConsultaClinica.cmbTxtStatusServico.Text = Agenda.Reader["status"].ToString();

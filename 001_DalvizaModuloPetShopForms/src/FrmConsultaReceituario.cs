@@ -138,9 +138,13 @@ namespace Dalviza.ModuloPetShop.Forms
             clinica.SelecionaPorIdAgendamento();
             clinica.StartReader();
 
-            // With no matching appointment this returns before Close, so this screen stays open
-            // and the clinic form is never shown.
-            if (!clinica.Reader.HasRows) return;
+            // With no matching appointment this screen just closes and the clinic form is never
+            // shown.
+            if (!clinica.Reader.HasRows)
+            {
+                Close();
+                return;
+            }
             _formConsultaClinica.mskTxtDataAgendada.Text = clinica.Reader["datainicial"].ToString();
             _formConsultaClinica.msktxtHoraAgendada.Text = clinica.Reader["horarioagendamento"].ToString();
             _formConsultaClinica.cmbTxtStatusServico.Text = clinica.Reader["status"].ToString();

@@ -288,10 +288,12 @@ namespace DalvizaModuloPetShop.Tests
         {
             // A primeira linha de cada lista é de um agendamento do REX que não existe mais.
             Banco.Escalar("insert into tb_petshopretorno (idagendamento, iddonopet, nomepet) values (" + (_id + 1) + ", 1, 'REX'); " +
-                "insert into tb_petshopcirurgia (idagendamento, iddono, nomepet) values (" + (_id + 1) + ", 1, 'REX')");
+                "insert into tb_petshopcirurgia (idagendamento, iddono, nomepet) values (" + (_id + 1) + ", 1, 'REX'); " +
+                "insert into tb_petshopinternacao (idagendamento, iddono, nomepet) values (" + (_id + 1) + ", 1, 'REX'); " +
+                "insert into tb_petshopreceituario (idagendamento, iddono, nomepet) values (" + (_id + 1) + ", 1, 'REX')");
             using (var telas = new Telas())
             {
-                var consultas = Consultas(telas, "btnRetornos", "btnCirurgias");
+                var consultas = Consultas(telas, "btnRetornos", "btnCirurgias", "btnInternacoes", "btnReceituarios");
                 var fechou = new List<bool>();
                 Action<Form> voltar = f =>
                 {
@@ -303,11 +305,12 @@ namespace DalvizaModuloPetShop.Tests
                 };
                 telas.Quando<FrmConsultaRetorno>(voltar);
                 telas.Quando<FrmConsultaCirurgia>(voltar);
-                PelaFila();
-                PelaFila();
+                telas.Quando<FrmConsultaInternacao>(voltar);
+                telas.Quando<FrmConsultaReceituario>(voltar);
+                for (var i = 0; i < 4; i++) PelaFila();
 
-                Assert.Equal(new[] { true, true }, fechou);
-                Assert.Equal(2, consultas.Count);
+                Assert.Equal(new[] { true, true, true, true }, fechou);
+                Assert.Equal(4, consultas.Count);
                 Assert.Empty(telas.Mensagens);
             }
         }
