@@ -35,8 +35,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         }
 
         /// <summary>
-        /// Returns the new quote code on success, 2 if binding fails, 0 if the insert fails; a real
-        /// code of 2 cannot be told apart from a binding failure.
+        /// Returns the rows inserted (1) on success, 0 if binding or the insert fails.
         /// </summary>
         public int GeraHeader(GeraCobrancaSadin objGeraCobranca)
         {
@@ -47,7 +46,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             catch (Exception error)
             {
                 Console.WriteLine(error.Message);
-                return 2;
+                return 0;
             }
 
             try
@@ -73,7 +72,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             catch (Exception error)
             {
                 Console.WriteLine(error.Message);
-                return 2;
+                return 0;
             }
 
             try
