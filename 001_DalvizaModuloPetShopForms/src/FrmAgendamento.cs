@@ -1084,7 +1084,7 @@ namespace Dalviza.ModuloPetShop.Forms
                 {
                     lock (MLock)
                     {
-                        // Segue o maior plano já gravado, para não repetir o de uma sessão anterior
+                        // Continues from the highest stored plan id, so a restart does not repeat an earlier one.
                         _value = Math.Max(_value, Convert.ToInt32(new PostgreSqlBase().RunNonQueryScalarSql("select coalesce(max(idplanoagendamento), 0) from tb_petshopagendamento")));
                         if (_value == int.MaxValue)
                             _value = -1;
