@@ -5,6 +5,6 @@ cd "$(dirname "$0")/.."
 source scripts/setup.sh
 cria_banco petshop
 
-dotnet build 001_DalvizaModuloPetShopForms/DalvizaModuloPetShopForms.csproj -c Release -nologo -v q -clp:ErrorsOnly
-cd 001_DalvizaModuloPetShopForms/bin/Release/net48
+dotnet build DalvizaModuloPetShopForms/DalvizaModuloPetShopForms.csproj -c Release -nologo -v q -clp:ErrorsOnly
+cd DalvizaModuloPetShopForms/bin/Release/net48
 exec mono DalvizaModuloPetShop.exe
