@@ -101,7 +101,7 @@ namespace Dalviza.ModuloPetShop.Forms
                 _agendamentoClinica.IdAgendamento = Convert.ToInt32(dgvConsultaCirurgia.CurrentRow.Cells["idagendamento"].Value);
             else
             {
-                _agendamentoClinica.IdAgendamento = Convert.ToInt32(_codAgendamento);
+                _agendamentoClinica.IdAgendamento = _codAgendamento;
             }
 
             if (dgvConsultaCirurgia.CurrentRow != null)
@@ -453,9 +453,9 @@ namespace Dalviza.ModuloPetShop.Forms
             public static void DisableCloseButton(int hWnd)
             {
                 int hMenu = GetSystemMenu(hWnd, false);
-                int CloseMenu = GetMenuItemCount(hMenu);
-                RemoveMenu(hMenu, CloseMenu - 1, MF_DISABLED | MF_BYPOSITION);
-                RemoveMenu(hMenu, CloseMenu - 2, MF_DISABLED | MF_BYPOSITION);
+                int menuItemCount = GetMenuItemCount(hMenu);
+                RemoveMenu(hMenu, menuItemCount - 1, MF_DISABLED | MF_BYPOSITION);
+                RemoveMenu(hMenu, menuItemCount - 2, MF_DISABLED | MF_BYPOSITION);
                 DrawMenuBar(hWnd);
             }
         }

@@ -103,7 +103,7 @@ namespace Dalviza.ModuloPetShop.Forms
             if (dgvinternacoesAgendadas.CurrentRow != null)
                 Agenda.IdAgendamento = Convert.ToInt32(dgvinternacoesAgendadas.CurrentRow.Cells["idagendamento"].Value);
             else
-                Agenda.IdAgendamento = Convert.ToInt32(_codAgendamento);
+                Agenda.IdAgendamento = _codAgendamento;
             if (dgvinternacoesAgendadas.CurrentRow != null)
                 Agenda.CodigoDono = Convert.ToInt32(dgvinternacoesAgendadas.CurrentRow.Cells["iddono"].Value);
             else

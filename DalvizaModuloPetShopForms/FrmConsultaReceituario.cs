@@ -90,10 +90,10 @@ namespace Dalviza.ModuloPetShop.Forms
 
         private void dgvReceituário_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            PreencheConsultaRetorno();
+            PreencheConsultaReceituario();
         }
 
-        private void PreencheConsultaRetorno()
+        private void PreencheConsultaReceituario()
         {
             // With AllowUserToAddRows off, an empty grid has no current row, so the double-click
             // does nothing.
@@ -123,7 +123,7 @@ namespace Dalviza.ModuloPetShop.Forms
                 clinica.IdAgendamento = Convert.ToInt32(dgvReceituário.CurrentRow.Cells["idagendamento"].Value);
             else
             {
-                clinica.IdAgendamento = Convert.ToInt32(_codAgendamento);
+                clinica.IdAgendamento = _codAgendamento;
             }
 
             if (dgvReceituário.CurrentRow != null)

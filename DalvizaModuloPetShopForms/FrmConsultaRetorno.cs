@@ -105,49 +105,49 @@ namespace Dalviza.ModuloPetShop.Forms
             _formConsultaClinica = new FrmConsultaClinica(_codAgendamento, _codDono, _nomeDono, _codPet, _nomePet, _anaminesia, _diagnostico, _obs, _peso);
 
             //Pega os dados da clinica preenchido na consulta
-            AgendamentoClinica c = new AgendamentoClinica();
+            AgendamentoClinica clinica = new AgendamentoClinica();
 
             // When the grid has rows, the current row (the first one by default) takes precedence
             // over the constructor codes.
             if (dgvRetornos.CurrentRow != null)
-                c.IdAgendamento = Convert.ToInt32(dgvRetornos.CurrentRow.Cells["idagendamento"].Value);
+                clinica.IdAgendamento = Convert.ToInt32(dgvRetornos.CurrentRow.Cells["idagendamento"].Value);
             else
             {
-                c.IdAgendamento = Convert.ToInt32(_codAgendamento);
+                clinica.IdAgendamento = _codAgendamento;
             }
 
             if (dgvRetornos.CurrentRow != null)
-                c.CodigoDono = Convert.ToInt32(dgvRetornos.CurrentRow.Cells["iddonopet"].Value);
+                clinica.CodigoDono = Convert.ToInt32(dgvRetornos.CurrentRow.Cells["iddonopet"].Value);
             else
             {
                 // Convert.ToInt32 gives 0 for a null string and throws for text that is not
                 // numeric.
-                c.CodigoDono = Convert.ToInt32(_codDono);
+                clinica.CodigoDono = Convert.ToInt32(_codDono);
             }
 
-            c.SelecionaPorIdAgendamento();
-            c.StartReader();
+            clinica.SelecionaPorIdAgendamento();
+            clinica.StartReader();
             // With no matching appointment this screen just closes; the consultation form it
             // built is never shown.
-            if (!c.Reader.HasRows)
+            if (!clinica.Reader.HasRows)
             {
                 Close();
                 return;
             }
 
             //Preenche os dados na tela da consulta da clinica
-            _formConsultaClinica.mskTxtDataAgendada.Text = c.Reader["datainicial"].ToString();
-            _formConsultaClinica.msktxtHoraAgendada.Text = c.Reader["horarioagendamento"].ToString();
-            _formConsultaClinica.cmbTxtStatusServico.Text = c.Reader["status"].ToString();
+            _formConsultaClinica.mskTxtDataAgendada.Text = clinica.Reader["datainicial"].ToString();
+            _formConsultaClinica.msktxtHoraAgendada.Text = clinica.Reader["horarioagendamento"].ToString();
+            _formConsultaClinica.cmbTxtStatusServico.Text = clinica.Reader["status"].ToString();
             // These map by column name. For example, t2_text6 fills the city and t2_text5 fills
             // the number.
-            _formConsultaClinica.txtCep.Text = c.Reader["t2_text1"].ToString();
-            _formConsultaClinica.txtEndereco.Text = c.Reader["t2_text2"].ToString();
-            _formConsultaClinica.txtBairro.Text = c.Reader["t2_text3"].ToString();
-            _formConsultaClinica.txtCidade.Text = c.Reader["t2_text6"].ToString();
-            _formConsultaClinica.txtNumero.Text = c.Reader["t2_text5"].ToString();
-            _formConsultaClinica.txtUf.Text = c.Reader["t2_comb1"].ToString();
-            _formConsultaClinica.txtPeso.Text = c.Reader["peso"].ToString();
+            _formConsultaClinica.txtCep.Text = clinica.Reader["t2_text1"].ToString();
+            _formConsultaClinica.txtEndereco.Text = clinica.Reader["t2_text2"].ToString();
+            _formConsultaClinica.txtBairro.Text = clinica.Reader["t2_text3"].ToString();
+            _formConsultaClinica.txtCidade.Text = clinica.Reader["t2_text6"].ToString();
+            _formConsultaClinica.txtNumero.Text = clinica.Reader["t2_text5"].ToString();
+            _formConsultaClinica.txtUf.Text = clinica.Reader["t2_comb1"].ToString();
+            _formConsultaClinica.txtPeso.Text = clinica.Reader["peso"].ToString();
             Close();
             _formConsultaClinica.ShowDialog();
         }

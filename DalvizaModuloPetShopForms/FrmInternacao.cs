@@ -95,22 +95,22 @@ namespace Dalviza.ModuloPetShop.Forms
 
         private void btnConfirmaAttServico_Click(object sender, EventArgs e)
         {
-            var intern = new Internacao();
-            var opInt = new OpConsulta();
+            var internacao = new Internacao();
+            var opConsulta = new OpConsulta();
 
-            intern.IdAgendamento = _codAgendamento;
+            internacao.IdAgendamento = _codAgendamento;
             // Convert.ToInt32 gives 0 for a null string and throws on non-numeric text.
-            intern.IdPet = Convert.ToInt32(_codPet);
-            intern.NomePet = txtNomePet.Text;
-            intern.IdDono = Convert.ToInt32(_codDono);
-            intern.NomeDono = _nomeDono;
-            intern.DataEntrada = Convert.ToDateTime(dtpDataEntrada.Text);
-            intern.HoraEntrada = mskTxtHoraInternacao.Text;
-            intern.Medicacao = txtMedicacao.Text;
-            intern.HoraMedicacao = "00:00:00";
-            intern.MotivoInternacao = txtMotivoInternacao.Text;
-            intern.Observacao = txtObservacao.Text;
-            intern.Alta = chkAlta.Checked;
+            internacao.IdPet = Convert.ToInt32(_codPet);
+            internacao.NomePet = txtNomePet.Text;
+            internacao.IdDono = Convert.ToInt32(_codDono);
+            internacao.NomeDono = _nomeDono;
+            internacao.DataEntrada = Convert.ToDateTime(dtpDataEntrada.Text);
+            internacao.HoraEntrada = mskTxtHoraInternacao.Text;
+            internacao.Medicacao = txtMedicacao.Text;
+            internacao.HoraMedicacao = "00:00:00";
+            internacao.MotivoInternacao = txtMotivoInternacao.Text;
+            internacao.Observacao = txtObservacao.Text;
+            internacao.Alta = chkAlta.Checked;
             // The Leave handler formats the value with "C", so the currency symbol is removed
             // before parsing. Under pt-BR, "150" becomes "R$ 150,00" and then 150.
             if (!double.TryParse(txtValorInternacao.Text.Replace("R$", ""), out var valorInternacao))
@@ -118,12 +118,12 @@ namespace Dalviza.ModuloPetShop.Forms
                 Mensagem.ShowWarning("Informe o Valor da Internação!");
                 return;
             }
-            intern.ValorInternacao = valorInternacao;
-            intern.Cobrado = false;
+            internacao.ValorInternacao = valorInternacao;
+            internacao.Cobrado = false;
 
             // Messages, the reopen and the clearing happen only when the insert returns 1. Any
             // other result leaves the form as it is.
-            if (opInt.InserirInternacao(intern) == 1)
+            if (opConsulta.InserirInternacao(internacao) == 1)
             {
                 try
                 {
@@ -188,22 +188,22 @@ namespace Dalviza.ModuloPetShop.Forms
         private void PreencheConsultaClinica()
         {
             this._formConsultaClinica = new FrmConsultaClinica(this._codAgendamento, this._codDono, this._nomeDono, this._codPet, this._nomePet, this._anaminesia, this._diagnostico, this._obs, this._peso);
-            var classEntity = new AgendamentoClinica();
+            var clinica = new AgendamentoClinica();
             // An id of 0 leaves the entity's IdAgendamento at its default.
-            if (this._codAgendamento != 0) classEntity.IdAgendamento = Convert.ToInt32(this._codAgendamento);
-            classEntity.CodigoDono = Convert.ToInt32(this._codDono);
-            classEntity.SelecionaPorIdAgendamento();
-            classEntity.StartReader();
-            if (!classEntity.Reader.HasRows) return;
-            this._formConsultaClinica.mskTxtDataAgendada.Text = classEntity.Reader["datainicial"].ToString();
-            this._formConsultaClinica.msktxtHoraAgendada.Text = classEntity.Reader["horarioagendamento"].ToString();
-            this._formConsultaClinica.cmbTxtStatusServico.Text = classEntity.Reader["status"].ToString();
-            this._formConsultaClinica.txtCep.Text = classEntity.Reader["t2_text1"].ToString();
-            this._formConsultaClinica.txtEndereco.Text = classEntity.Reader["t2_text2"].ToString();
-            this._formConsultaClinica.txtBairro.Text = classEntity.Reader["t2_text3"].ToString();
-            this._formConsultaClinica.txtCidade.Text = classEntity.Reader["t2_text6"].ToString();
-            this._formConsultaClinica.txtNumero.Text = classEntity.Reader["t2_text5"].ToString();
-            this._formConsultaClinica.txtUf.Text = classEntity.Reader["t2_comb1"].ToString();
+            if (this._codAgendamento != 0) clinica.IdAgendamento = this._codAgendamento;
+            clinica.CodigoDono = Convert.ToInt32(this._codDono);
+            clinica.SelecionaPorIdAgendamento();
+            clinica.StartReader();
+            if (!clinica.Reader.HasRows) return;
+            this._formConsultaClinica.mskTxtDataAgendada.Text = clinica.Reader["datainicial"].ToString();
+            this._formConsultaClinica.msktxtHoraAgendada.Text = clinica.Reader["horarioagendamento"].ToString();
+            this._formConsultaClinica.cmbTxtStatusServico.Text = clinica.Reader["status"].ToString();
+            this._formConsultaClinica.txtCep.Text = clinica.Reader["t2_text1"].ToString();
+            this._formConsultaClinica.txtEndereco.Text = clinica.Reader["t2_text2"].ToString();
+            this._formConsultaClinica.txtBairro.Text = clinica.Reader["t2_text3"].ToString();
+            this._formConsultaClinica.txtCidade.Text = clinica.Reader["t2_text6"].ToString();
+            this._formConsultaClinica.txtNumero.Text = clinica.Reader["t2_text5"].ToString();
+            this._formConsultaClinica.txtUf.Text = clinica.Reader["t2_comb1"].ToString();
             // This form closes before the appointment screen opens modally.
             this.Close();
             this._formConsultaClinica.ShowDialog();
