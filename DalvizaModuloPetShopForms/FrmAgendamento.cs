@@ -48,8 +48,8 @@ namespace Dalviza.ModuloPetShop.Forms
         public string Plano;
         public string TotalAgend;
         public string _planoSelecionado { get; set; }
-        public DateTime B;
-        private int _m;
+        public DateTime DiaSessao;
+        private int _idPlanoAgendamento;
         public decimal P;
         public string _valorTotal { get; set; }
         #endregion
@@ -129,22 +129,22 @@ namespace Dalviza.ModuloPetShop.Forms
         /// </summary>
         private void CalendarioAgendamento()
         {
-            int x;
+            int dia;
 
             btnCheckList.Enabled = false;  
            
-            x = DateTime.Now.Day;
-            lblDia.Text = Convert.ToString(x);
+            dia = DateTime.Now.Day;
+            lblDia.Text = Convert.ToString(dia);
             lblDia.ForeColor = SystemColors.WindowText;
             var culture = new System.Globalization.CultureInfo("pt-Br");
-            var teste = Convert.ToString(culture.DateTimeFormat.GetDayName(DateTime.Now.DayOfWeek));
-            teste = char.ToUpper(teste[0]) + teste.Substring(1);
-            lblDiaSemana.Text = teste;
-            int m;
-            m = DateTime.Now.Month;
+            var diaSemana = Convert.ToString(culture.DateTimeFormat.GetDayName(DateTime.Now.DayOfWeek));
+            diaSemana = char.ToUpper(diaSemana[0]) + diaSemana.Substring(1);
+            lblDiaSemana.Text = diaSemana;
+            int mes;
+            mes = DateTime.Now.Month;
             if (DateTimeFormatInfo.CurrentInfo != null)
             {
-                string nomemes = DateTimeFormatInfo.CurrentInfo.GetMonthName(m).ToUpper();
+                string nomemes = DateTimeFormatInfo.CurrentInfo.GetMonthName(mes).ToUpper();
                 nomemes = char.ToUpper(nomemes[0]) + nomemes.Substring(1);
                 lblMes.Text = nomemes;
             }
@@ -251,8 +251,8 @@ namespace Dalviza.ModuloPetShop.Forms
                     //Validação do horario
                     var stringCalendario = monthCalendar1.SelectionRange.Start.ToLongDateString();
 
-                    var tempoDecorrido = DateTime.Now.TimeOfDay;
-                    var horarioAtual = Convert.ToDateTime(this.mskHorario.Text).TimeOfDay;
+                    var horarioAtual = DateTime.Now.TimeOfDay;
+                    var horarioAgendado = Convert.ToDateTime(this.mskHorario.Text).TimeOfDay;
 
                     if (Convert.ToDateTime(stringCalendario).Date < DateTime.Now.Date)
                     {
@@ -261,7 +261,7 @@ namespace Dalviza.ModuloPetShop.Forms
                     }
                     else
                     {
-                        if (Convert.ToDateTime(stringCalendario).Date <= DateTime.Now.Date && horarioAtual < tempoDecorrido)
+                        if (Convert.ToDateTime(stringCalendario).Date <= DateTime.Now.Date && horarioAgendado < horarioAtual)
                         {
                             Mensagem.ShowWarning("Horário do Agendamento inválido" + Environment.NewLine + "Selecione um Horário válido para continuar o Agendamento");
                             return;
@@ -317,8 +317,8 @@ namespace Dalviza.ModuloPetShop.Forms
             this.Close();
             if (lblOperAgendamento.Text == "Inclusão")
             {
-                FrmAgendamentosAnimal FrmAgendaZero = new FrmAgendamentosAnimal();
-                FrmAgendaZero.ShowDialog();
+                FrmAgendamentosAnimal frmAgendamentosAnimal = new FrmAgendamentosAnimal();
+                frmAgendamentosAnimal.ShowDialog();
             }
         }
 
@@ -361,7 +361,7 @@ namespace Dalviza.ModuloPetShop.Forms
             {
                 AdicionaDadosAgendamentoInicial();
                 _codAgendamento = IdAgendamento;
-                _m = Sequence.Next;
+                _idPlanoAgendamento = Sequence.Next;
             }
             
             _objParam = new Parametros();
@@ -385,7 +385,7 @@ namespace Dalviza.ModuloPetShop.Forms
             _objAgendamento.DataFinal = Convert.ToDateTime("01/01/0001");
             _objAgendamento.HorarioAgendamento = "00:00:00";
 
-            _objAgendamento.IdDono = Convert.ToInt32("0");
+            _objAgendamento.IdDono = 0;
             _objAgendamento.NomeDono = "";
             _objAgendamento.NomePet = "";
             _objAgendamento.TipoAgendamento = "";
@@ -587,8 +587,7 @@ namespace Dalviza.ModuloPetShop.Forms
             _objCon = new PostgreSqlBase();
             var idAgendamento = Convert.ToInt32(_codAgendamento);
             dgvProdAdicionado.DataSource = _objCon.RunQueryTableSql("Select * from tb_petshopservicoadicionado where idagendamento ='" + idAgendamento + "'", 1, null);
-            var valortotal = _objCon.RunNonQueryScalarSql("select Sum(valor) from tb_petshopservicoadicionado where idagendamento ='" + idAgendamento + "'", 1, null);
-            _valorTotal = valortotal;
+            _valorTotal = _objCon.RunNonQueryScalarSql("select Sum(valor) from tb_petshopservicoadicionado where idagendamento ='" + idAgendamento + "'", 1, null);
             EscondeColunas();
         }
 
@@ -603,22 +602,22 @@ namespace Dalviza.ModuloPetShop.Forms
             }
             else
             {
-                FrmChecklist FrmChecklist = new FrmChecklist();
+                FrmChecklist frmChecklist = new FrmChecklist();
 
-                FrmChecklist.lblCheckList.Text = "Inclusão";
+                frmChecklist.lblCheckList.Text = "Inclusão";
 
-                FrmChecklist.pnlCheckIn.Enabled = true;
-                FrmChecklist.lblCheckin.Enabled = true;
+                frmChecklist.pnlCheckIn.Enabled = true;
+                frmChecklist.lblCheckin.Enabled = true;
 
-                FrmChecklist.pnlCheckout.Enabled = false;
-                FrmChecklist.lblCheckout.Enabled = false;
+                frmChecklist.pnlCheckout.Enabled = false;
+                frmChecklist.lblCheckout.Enabled = false;
 
-                FrmChecklist.txtIdAgendamento.Text = _codAgendamento;
+                frmChecklist.txtIdAgendamento.Text = _codAgendamento;
 
-                FrmChecklist.txtNomePet.Text = txtAnimal.Text;
+                frmChecklist.txtNomePet.Text = txtAnimal.Text;
 
 
-                FrmChecklist.ShowDialog();
+                frmChecklist.ShowDialog();
             }
         }
 
@@ -648,9 +647,9 @@ namespace Dalviza.ModuloPetShop.Forms
             var planoSql = (Plano ?? string.Empty).Replace("'", "''");
             QtdParam = _objCon.RunNonQueryScalarSql("select quantidade from tb_petshopparametro where descricao = '" + planoSql + "'", 1, null);
             PrazoParam = _objCon.RunNonQueryScalarSql("select prazo from tb_petshopparametro where descricao = '" + planoSql + "'", 1, null);
-            var i = Convert.ToInt32(QtdParam);
-            var p = Convert.ToInt32(PrazoParam);
-            for (var j = 1; j <= i; j++)
+            var quantidade = Convert.ToInt32(QtdParam);
+            var prazo = Convert.ToInt32(PrazoParam);
+            for (var j = 1; j <= quantidade; j++)
 
             {
                 if (dgvBuscaAnimalAgendamento.CurrentRow != null)
@@ -667,20 +666,20 @@ namespace Dalviza.ModuloPetShop.Forms
                 {
                     _objAgendamento.Id = Convert.ToInt32(IdAgendamento);
                     _objAgendamento.DataInicial = Convert.ToDateTime(DiaAgendamento);
-                    B = DiaIncremento;
+                    DiaSessao = DiaIncremento;
                 }
                 else
                 {
-                    B = B.AddDays(p);
+                    DiaSessao = DiaSessao.AddDays(prazo);
                     var idAgendAtt = Convert.ToInt32(IdAgendamento);
                     idAgendAtt = idAgendAtt + 1;
                     _objAgendamento.Id = idAgendAtt;
-                    _objAgendamento.DataInicial = B;
+                    _objAgendamento.DataInicial = DiaSessao;
                 }
 
                 _objAgendamento.TotalAgendamento = Convert.ToDouble(TotalAgend);
-                _objAgendamento.DataFinal = Convert.ToDateTime(DateTime.Now);
-                _objAgendamento.IdPlanoAgendamento = _m;
+                _objAgendamento.DataFinal = DateTime.Now;
+                _objAgendamento.IdPlanoAgendamento = _idPlanoAgendamento;
                 _objAgendamento.HorarioAgendamento = HoraAgend;
 
                 _objAgendamento.IdDono = Convert.ToInt32(CodigoDono);
@@ -740,7 +739,7 @@ namespace Dalviza.ModuloPetShop.Forms
                 _objAgendamento.Id = Convert.ToInt32(IdAgendamento);
                 _objAgendamento.DataInicial = Convert.ToDateTime(DiaAgendamento);
                 _objAgendamento.DataFinal = Convert.ToDateTime("01/01/0001 00:00:00");
-                _objAgendamento.IdPlanoAgendamento = _m;
+                _objAgendamento.IdPlanoAgendamento = _idPlanoAgendamento;
                 _objAgendamento.HorarioAgendamento = HoraAgend;
 
                 _objAgendamento.IdDono = Convert.ToInt32(CodigoDono);
@@ -948,13 +947,13 @@ namespace Dalviza.ModuloPetShop.Forms
             _objAgendamento = new Agendamento();
             lblDia.Text = monthCalendar1.SelectionRange.Start.Day.ToString();
             System.Globalization.CultureInfo culture = new System.Globalization.CultureInfo("pt-Br");
-            var teste = Convert.ToString(culture.DateTimeFormat.GetDayName(monthCalendar1.SelectionRange.Start.DayOfWeek));
-            teste = char.ToUpper(teste[0]) + teste.Substring(1);
-            lblDiaSemana.Text = teste;
-            int m = monthCalendar1.SelectionRange.Start.Month;
+            var diaSemana = Convert.ToString(culture.DateTimeFormat.GetDayName(monthCalendar1.SelectionRange.Start.DayOfWeek));
+            diaSemana = char.ToUpper(diaSemana[0]) + diaSemana.Substring(1);
+            lblDiaSemana.Text = diaSemana;
+            int mes = monthCalendar1.SelectionRange.Start.Month;
             if (DateTimeFormatInfo.CurrentInfo != null)
             {
-                string nomemes = DateTimeFormatInfo.CurrentInfo.GetMonthName(m).ToUpper();
+                string nomemes = DateTimeFormatInfo.CurrentInfo.GetMonthName(mes).ToUpper();
                 lblMes.Text = nomemes;
             }
         }
@@ -968,9 +967,9 @@ namespace Dalviza.ModuloPetShop.Forms
             try
             {
                 var dateMonthCalendar = monthCalendar1.SelectionRange.Start.Date;
-                var queryScalar = "select id, idplanoagendamento, datainicial, horarioagendamento, idpet, nomepet, iddono, nomedono, tipoagendamento, obs, anaminesia, pacote, totalagendamento, liberado, status, statuspagamento from tb_petshopagendamento where status = 'Aguardando' AND datainicial = '" + dateMonthCalendar + "' ORDER BY datainicial asc, horarioagendamento asc";
+                var query = "select id, idplanoagendamento, datainicial, horarioagendamento, idpet, nomepet, iddono, nomedono, tipoagendamento, obs, anaminesia, pacote, totalagendamento, liberado, status, statuspagamento from tb_petshopagendamento where status = 'Aguardando' AND datainicial = '" + dateMonthCalendar + "' ORDER BY datainicial asc, horarioagendamento asc";
                 _objCon = new PostgreSqlBase();
-                agendaData = _objCon.RunQueryTableSql(queryScalar, 1, null);
+                agendaData = _objCon.RunQueryTableSql(query, 1, null);
             }
             catch (Exception erro)
             {
@@ -1003,7 +1002,7 @@ namespace Dalviza.ModuloPetShop.Forms
             }
             this.mskHorario.Focus();
             string sqlService = "select descricao from tb_petshopservicoadicionado where idagendamento = @idagendamento";
-            var ds = new DataTable();
+            var dtServicos = new DataTable();
             try
             {
                 Connection = new NpgsqlConnection(new Dalviza.ModuloPetShop.DAL.Utilitarios.StringConnection().StringParse01());
@@ -1012,8 +1011,8 @@ namespace Dalviza.ModuloPetShop.Forms
                 {
                     var sdaService = new NpgsqlDataAdapter(sqlService, Connection);
                     sdaService.SelectCommand.Parameters.AddWithValue("@idagendamento", Convert.ToInt32(_codAgendamento));
-                    sdaService.Fill(ds);
-                    dgvProdAdicionado.DataSource = ds;
+                    sdaService.Fill(dtServicos);
+                    dgvProdAdicionado.DataSource = dtServicos;
                     dgvProdAdicionado.Refresh();
                 }
                 else
@@ -1075,14 +1074,14 @@ namespace Dalviza.ModuloPetShop.Forms
         /// </summary>
         static class Sequence
         {
-            private static readonly object MLock = new Object();
+            private static readonly object _lock = new Object();
             private static int _value;
 
             public static int Next
             {
                 get
                 {
-                    lock (MLock)
+                    lock (_lock)
                     {
                         // Continues from the highest stored plan id, so a restart does not repeat an earlier one.
                         _value = Math.Max(_value, Convert.ToInt32(new PostgreSqlBase().RunNonQueryScalarSql("select coalesce(max(idplanoagendamento), 0) from tb_petshopagendamento")));
