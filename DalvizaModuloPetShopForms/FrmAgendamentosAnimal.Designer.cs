@@ -48,7 +48,7 @@ namespace Dalviza.ModuloPetShop.Forms
             this.Agendamento = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.label5 = new System.Windows.Forms.Label();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.cmbDataInicial = new System.Windows.Forms.DateTimePicker();
+            this.dtpDataInicial = new System.Windows.Forms.DateTimePicker();
             this.chkBoxDataInicial = new System.Windows.Forms.CheckBox();
             this.txtNomeDonoAgend = new System.Windows.Forms.TextBox();
             this.btnPesquisaAnimalAgendamento = new System.Windows.Forms.PictureBox();
@@ -59,7 +59,7 @@ namespace Dalviza.ModuloPetShop.Forms
             this.txtNomeAnimalAgend = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.chkDataFinal = new System.Windows.Forms.CheckBox();
-            this.cmbDataFinal = new System.Windows.Forms.DateTimePicker();
+            this.dtpDataFinal = new System.Windows.Forms.DateTimePicker();
             this.lblBuscaAnimal = new System.Windows.Forms.Label();
             this.btnVoltar = new System.Windows.Forms.Button();
             this.btnDeletarAgendAnimal = new System.Windows.Forms.Button();
@@ -376,7 +376,7 @@ namespace Dalviza.ModuloPetShop.Forms
             // panel3
             // 
             this.panel3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel3.Controls.Add(this.cmbDataInicial);
+            this.panel3.Controls.Add(this.dtpDataInicial);
             this.panel3.Controls.Add(this.chkBoxDataInicial);
             this.panel3.Controls.Add(this.txtNomeDonoAgend);
             this.panel3.Controls.Add(this.btnPesquisaAnimalAgendamento);
@@ -387,21 +387,21 @@ namespace Dalviza.ModuloPetShop.Forms
             this.panel3.Controls.Add(this.txtNomeAnimalAgend);
             this.panel3.Controls.Add(this.label2);
             this.panel3.Controls.Add(this.chkDataFinal);
-            this.panel3.Controls.Add(this.cmbDataFinal);
+            this.panel3.Controls.Add(this.dtpDataFinal);
             this.panel3.Controls.Add(this.lblBuscaAnimal);
             this.panel3.Location = new System.Drawing.Point(61, 128);
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(1143, 91);
             this.panel3.TabIndex = 106;
             // 
-            // cmbDataInicial
+            // dtpDataInicial
             // 
-            this.cmbDataInicial.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmbDataInicial.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.cmbDataInicial.Location = new System.Drawing.Point(59, 44);
-            this.cmbDataInicial.Name = "cmbDataInicial";
-            this.cmbDataInicial.Size = new System.Drawing.Size(137, 23);
-            this.cmbDataInicial.TabIndex = 80;
+            this.dtpDataInicial.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dtpDataInicial.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpDataInicial.Location = new System.Drawing.Point(59, 44);
+            this.dtpDataInicial.Name = "dtpDataInicial";
+            this.dtpDataInicial.Size = new System.Drawing.Size(137, 23);
+            this.dtpDataInicial.TabIndex = 80;
             // 
             // chkBoxDataInicial
             // 
@@ -501,14 +501,14 @@ namespace Dalviza.ModuloPetShop.Forms
             this.chkDataFinal.TabIndex = 92;
             this.chkDataFinal.UseVisualStyleBackColor = true;
             // 
-            // cmbDataFinal
+            // dtpDataFinal
             // 
-            this.cmbDataFinal.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmbDataFinal.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.cmbDataFinal.Location = new System.Drawing.Point(242, 44);
-            this.cmbDataFinal.Name = "cmbDataFinal";
-            this.cmbDataFinal.Size = new System.Drawing.Size(123, 23);
-            this.cmbDataFinal.TabIndex = 91;
+            this.dtpDataFinal.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dtpDataFinal.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpDataFinal.Location = new System.Drawing.Point(242, 44);
+            this.dtpDataFinal.Name = "dtpDataFinal";
+            this.dtpDataFinal.Size = new System.Drawing.Size(123, 23);
+            this.dtpDataFinal.TabIndex = 91;
             // 
             // lblBuscaAnimal
             // 
@@ -711,7 +711,7 @@ namespace Dalviza.ModuloPetShop.Forms
         public System.Windows.Forms.DataGridView dgvAgendamentosPorAnimal;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Panel panel3;
-        private System.Windows.Forms.DateTimePicker cmbDataInicial;
+        private System.Windows.Forms.DateTimePicker dtpDataInicial;
         private System.Windows.Forms.CheckBox chkBoxDataInicial;
         private System.Windows.Forms.TextBox txtNomeDonoAgend;
         private System.Windows.Forms.PictureBox btnPesquisaAnimalAgendamento;
@@ -722,7 +722,7 @@ namespace Dalviza.ModuloPetShop.Forms
         public System.Windows.Forms.TextBox txtNomeAnimalAgend;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.CheckBox chkDataFinal;
-        private System.Windows.Forms.DateTimePicker cmbDataFinal;
+        private System.Windows.Forms.DateTimePicker dtpDataFinal;
         private System.Windows.Forms.Label lblBuscaAnimal;
         private System.Windows.Forms.Button btnVoltar;
         private System.Windows.Forms.Button btnDeletarAgendAnimal;

@@ -52,10 +52,10 @@ namespace Dalviza.ModuloPetShop.Forms
         private OpAgendamentosPorAnimal _objOpAgendAnimal;
         private Parametros _objParam;
         private string _descricao;
-        private int _teste;
+        private int _qtdRegistros;
         private int _codServico;
-        private double _valor;
-        private double _valor1;
+        private double _valorSelecionado;
+        private double _valorAberto;
         private double _valorServico;
         private PostgreSqlBase _objCon;
         public static NpgsqlConnection Connection;
@@ -159,8 +159,8 @@ namespace Dalviza.ModuloPetShop.Forms
             txtNomeAnimalAgend.Focus();
             // This row count is the base that the checkbox handler subtracts the checked rows
             // from.
-            _teste = dgvAgendamentosPorAnimal.RowCount;
-            txtRestantes.Text = _teste.ToString();
+            _qtdRegistros = dgvAgendamentosPorAnimal.RowCount;
+            txtRestantes.Text = _qtdRegistros.ToString();
             txtSelecionados.Text = "0";
             ValorTotalAberto();
             dgvAgendamentosPorAnimal.Enabled = true;
@@ -187,11 +187,11 @@ namespace Dalviza.ModuloPetShop.Forms
             {
                 // The picker uses the short date format, so its text is parsed back with the
                 // current culture.
-                dataini = Convert.ToDateTime(cmbDataInicial.Text);
+                dataini = Convert.ToDateTime(dtpDataInicial.Text);
             }
             if (chkDataFinal.Checked)
             {
-                datafinal = Convert.ToDateTime(cmbDataFinal.Text);
+                datafinal = Convert.ToDateTime(dtpDataFinal.Text);
             }
             // Only the designer's columns are kept. The grid reads bound values through their
             // DataPropertyName, such as coddono from "iddono" and totalservico from
@@ -224,9 +224,9 @@ namespace Dalviza.ModuloPetShop.Forms
         private void BloqueiaFiltros()
         {
             chkBoxDataInicial.Enabled = false;
-            cmbDataInicial.Enabled = false;
+            dtpDataInicial.Enabled = false;
             chkDataFinal.Enabled = false;
-            cmbDataFinal.Enabled = false;
+            dtpDataFinal.Enabled = false;
             txtNomeAnimalAgend.Enabled = false;
             txtNomeDonoAgend.Enabled = false;
             cmbPlanos.Enabled = false;
@@ -241,9 +241,9 @@ namespace Dalviza.ModuloPetShop.Forms
         private void LiberaFiltros()
         {
             chkBoxDataInicial.Enabled = true;
-            cmbDataInicial.Enabled = true;
+            dtpDataInicial.Enabled = true;
             chkDataFinal.Enabled = true;
-            cmbDataFinal.Enabled = true;
+            dtpDataFinal.Enabled = true;
             txtNomeAnimalAgend.Enabled = true;
             txtNomeDonoAgend.Enabled = true;
             cmbPlanos.Enabled = true;
@@ -266,13 +266,13 @@ namespace Dalviza.ModuloPetShop.Forms
             // confirmation is charged under the same number. The counter is bumped only once per
             // confirmation, whatever the number of checked rows. For example, a stored value of 41
             // gives charges numbered 41 and leaves 42 for the next confirmation.
-            decimal codOrçamento = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select t5_text4 from tb005 numeroOrca where t1_text1 = 1"));
+            int codOrcamento = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select t5_text4 from tb005 numeroOrca where t1_text1 = 1"));
             string nomeCliente = _objCon.RunNonQueryScalarSql("select t1_text3 from tb005 where t1_text1 = 1");
 
-            int atualiza = Convert.ToInt32(codOrçamento) + 1;
+            int proximoCodOrcamento = codOrcamento + 1;
             // This runs before any appointment is marked, so the counter advances even when no row
             // ends up released.
-            _objCon.RunNonQuerySql("Update tb005 set t5_text4 = '" + atualiza + "' where t1_text1 = '1'", 1, new NpgsqlCommand());
+            _objCon.RunNonQuerySql("Update tb005 set t5_text4 = '" + proximoCodOrcamento + "' where t1_text1 = '1'", 1, new NpgsqlCommand());
 
             foreach (DataGridViewRow row in dgvAgendamentosPorAnimal.Rows)
             {
@@ -294,7 +294,7 @@ namespace Dalviza.ModuloPetShop.Forms
 
                         _objGeraCobranca.RazaoSocial = nomeCliente;
                         _objGeraCobranca.IdAgendamento = Convert.ToInt32(row.Cells["id"].Value.ToString());
-                        _objGeraCobranca.CodOrcamento = Convert.ToInt32(codOrçamento);
+                        _objGeraCobranca.CodOrcamento = codOrcamento;
                         _objGeraCobranca.CodCliente = Convert.ToInt32(row.Cells["coddono"].Value.ToString());
                         _objGeraCobranca.NomeCliente = row.Cells["donopet"].Value.ToString();
                         _objGeraCobranca.CodUsuarioFormatado = codUsuarioFormatado;
@@ -332,7 +332,7 @@ namespace Dalviza.ModuloPetShop.Forms
                         }
                         // This stores the shared quote number against the released appointment.
                         agendamento.Id = _objGeraCobranca.IdAgendamento;
-                        agendamento.CodOrcamento = codOrçamento.ToString();
+                        agendamento.CodOrcamento = codOrcamento.ToString();
                         agendamento.AdicionaCodAgendamento(agendamento);
                     }
                 }
@@ -408,12 +408,12 @@ namespace Dalviza.ModuloPetShop.Forms
                     txtSelecionados.Text = selecionados.ToString();
                     // The remaining count is the number of rows from the last search minus the
                     // number checked now. For example, 8 rows with 3 checked shows 5.
-                    txtRestantes.Text = Convert.ToString(_teste - selecionados);
+                    txtRestantes.Text = Convert.ToString(_qtdRegistros - selecionados);
                 }
                 ValorTotal();
                 // The open total is the sum of unchecked rows at search time minus the running
                 // selected total. For example, 300 minus 120 shows 180.
-                txtValorTotalAberto.Text = (_valor1 - _valor).ToString("c");
+                txtValorTotalAberto.Text = (_valorAberto - _valorSelecionado).ToString("c");
                 dgvAgendamentosPorAnimal.CommitEdit(DataGridViewDataErrorContexts.Commit);
             }
             else
@@ -447,8 +447,8 @@ namespace Dalviza.ModuloPetShop.Forms
             {
                 Pesquisa();
                 txtNomeAnimalAgend.Focus();
-                _teste = dgvAgendamentosPorAnimal.RowCount;
-                txtRestantes.Text = _teste.ToString();
+                _qtdRegistros = dgvAgendamentosPorAnimal.RowCount;
+                txtRestantes.Text = _qtdRegistros.ToString();
                 txtSelecionados.Text = "0";
                 ValorTotalAberto();
                 dgvAgendamentosPorAnimal.Enabled = true;
@@ -473,39 +473,39 @@ namespace Dalviza.ModuloPetShop.Forms
                 if (string.CompareOrdinal(dgvAgendamentosPorAnimal.CurrentCell.OwningColumn.Name,
                     "totalservico") != 0)
                 {
-                    var valorDaColuna = Convert.ToBoolean(dgvAgendamentosPorAnimal.CurrentCell.EditedFormattedValue);
+                    var marcado = Convert.ToBoolean(dgvAgendamentosPorAnimal.CurrentCell.EditedFormattedValue);
                     // Checking a row adds its total and unchecking it subtracts the total again.
                     // For example, a row of 50 moves the selected sum by plus or minus 50.
-                    if (valorDaColuna)
+                    if (marcado)
                     {
                         if (dgvAgendamentosPorAnimal.CurrentRow != null)
-                            _valor += Convert.ToDouble(
+                            _valorSelecionado += Convert.ToDouble(
                             dgvAgendamentosPorAnimal.CurrentRow.Cells["totalservico"].Value);
                     }
                     else
                     {
                         if (dgvAgendamentosPorAnimal.CurrentRow != null)
-                            _valor -= Convert.ToDouble(
+                            _valorSelecionado -= Convert.ToDouble(
                             dgvAgendamentosPorAnimal.CurrentRow.Cells["totalservico"].Value);
                     }
                 }
             }
-            txtValorTotalSelecionado.Text = _valor.ToString("c");
+            txtValorTotalSelecionado.Text = _valorSelecionado.ToString("c");
         }
         private void ValorTotalAberto()
         {
-            _valor1 = 0;
-            _valor = 0;
+            _valorAberto = 0;
+            _valorSelecionado = 0;
             foreach (DataGridViewRow row in dgvAgendamentosPorAnimal.Rows)
             {
                 // Column 0 is the "liberado" checkbox, the first column added to the grid. Only
                 // rows not yet checked are summed.
                 if (!Convert.ToBoolean(row.Cells[0].Value))
                 {
-                    _valor1 += Convert.ToDouble(row.Cells["totalservico"].Value);
+                    _valorAberto += Convert.ToDouble(row.Cells["totalservico"].Value);
                 }
             }
-            txtValorTotalAberto.Text = _valor1.ToString("c");
+            txtValorTotalAberto.Text = _valorAberto.ToString("c");
         }
 
         private void FormataGrid()

@@ -17,7 +17,7 @@ namespace Dalviza.ModuloPetShop.Forms
         private Agendamento _objAgendamento;
         private CheckOut _objCheckOut;
         private OpCheckList _objOpCheckout;
-        private FrmAgendamento _agendamento;
+        private FrmAgendamento _frmAgendamento;
         private Label label8;
         public ComboBox cmbTxtStatusServico;
         private Panel panel2;
@@ -96,7 +96,7 @@ namespace Dalviza.ModuloPetShop.Forms
         /// </summary>
         private void AtualizaServico()
         {
-            _agendamento = new FrmAgendamento();
+            _frmAgendamento = new FrmAgendamento();
             _objAgendamento = new Agendamento();
             _objCheckOut = new CheckOut();
             _objOpCheckout = new OpCheckList();
@@ -186,8 +186,8 @@ namespace Dalviza.ModuloPetShop.Forms
                     try
                     {
                         Mensagem.ShowSucess("Agendamento Atualizado com Sucesso !");
-                        _agendamento.dgvAgendamento.Refresh();
-                        _agendamento.dgvAgendamento.RefreshEdit();
+                        _frmAgendamento.dgvAgendamento.Refresh();
+                        _frmAgendamento.dgvAgendamento.RefreshEdit();
                     }
                     catch (Exception ex)
                     {
@@ -195,7 +195,7 @@ namespace Dalviza.ModuloPetShop.Forms
                     }
                 }
             }
-            _agendamento.Dispose();
+            _frmAgendamento.Dispose();
         }
 
         private void LimpaCampos()
@@ -256,15 +256,15 @@ namespace Dalviza.ModuloPetShop.Forms
 
         private void PreencheCheckList()
         {
-            CheckOut cls = new CheckOut();
-            cls.IdAgendamentoCheckOut = _codAgendamento;
-            cls.SelecionaPorIdAgendamento();
-            cls.StartReader();
-            if (cls.Reader.HasRows)
+            CheckOut checkOut = new CheckOut();
+            checkOut.IdAgendamentoCheckOut = _codAgendamento;
+            checkOut.SelecionaPorIdAgendamento();
+            checkOut.StartReader();
+            if (checkOut.Reader.HasRows)
             {
                 // Each column is read back as text and must be "True" or "False". A NULL value
                 // gives an empty string, which Convert.ToBoolean rejects with a FormatException.
-                chkCarrapato.Checked = Convert.ToBoolean(cls.Reader["carrapato"].ToString());
+                chkCarrapato.Checked = Convert.ToBoolean(checkOut.Reader["carrapato"].ToString());
                 // A finding already stored is ticked and disabled, so it cannot be unticked here.
                 // Unticked findings stay editable.
                 if (chkCarrapato.Checked)
@@ -272,49 +272,49 @@ namespace Dalviza.ModuloPetShop.Forms
                     chkCarrapato.Enabled = false;
                 }
 
-                chkPulga.Checked = Convert.ToBoolean(cls.Reader["pulga"].ToString());
+                chkPulga.Checked = Convert.ToBoolean(checkOut.Reader["pulga"].ToString());
                 if (chkPulga.Checked)
                 {
                     chkPulga.Enabled = false;
                 }
 
-                chkVerme.Checked = Convert.ToBoolean(cls.Reader["verme"].ToString());
+                chkVerme.Checked = Convert.ToBoolean(checkOut.Reader["verme"].ToString());
                 if (chkVerme.Checked)
                 {
                     chkVerme.Enabled = false;
                 }
                 
-                chkUnhasGrandes.Checked = Convert.ToBoolean(cls.Reader["unhas_grandes"].ToString());
+                chkUnhasGrandes.Checked = Convert.ToBoolean(checkOut.Reader["unhas_grandes"].ToString());
                 if (chkUnhasGrandes.Checked)
                 {
                     chkUnhasGrandes.Enabled = false;
                 }
                 
-                chkLesao.Checked = Convert.ToBoolean(cls.Reader["lesao"].ToString());
+                chkLesao.Checked = Convert.ToBoolean(checkOut.Reader["lesao"].ToString());
                 if (chkLesao.Checked)
                 {
                     chkLesao.Enabled = false;
                 }
                 
-                chkNos.Checked = Convert.ToBoolean(cls.Reader["nos"].ToString());
+                chkNos.Checked = Convert.ToBoolean(checkOut.Reader["nos"].ToString());
                 if (chkNos.Checked)
                 {
                     chkNos.Enabled = false;
                 }
                 
-                chkDentes.Checked = Convert.ToBoolean(cls.Reader["dentes"].ToString());
+                chkDentes.Checked = Convert.ToBoolean(checkOut.Reader["dentes"].ToString());
                 if (chkDentes.Checked)
                 {
                     chkDentes.Enabled = false;
                 }
                 
-                chkOuvidos.Checked = Convert.ToBoolean(cls.Reader["ouvidos"].ToString());
+                chkOuvidos.Checked = Convert.ToBoolean(checkOut.Reader["ouvidos"].ToString());
                 if (chkOuvidos.Checked)
                 {
                     chkOuvidos.Enabled = false;
                 }
 
-                txtObsAgendamento.Text = (cls.Reader["outros"].ToString());
+                txtObsAgendamento.Text = (checkOut.Reader["outros"].ToString());
             }
         }
     }
