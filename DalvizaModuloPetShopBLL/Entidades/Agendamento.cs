@@ -43,10 +43,10 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         public string ValorVacinaVermifugo { get; set; }
         public bool Cobrado { get; set; }
         public string Servico { get; set; }
-        private List<ListaBuscaHistorico> items;
-        private List<ListaBuscaHistorico> items1;
-        private List<ListaBuscaHistorico> items2;
-        private List<ListaBuscaHistorico> items3;
+        private List<ListaBuscaHistorico> _lstCirurgia;
+        private List<ListaBuscaHistorico> _lstExame;
+        private List<ListaBuscaHistorico> _lstInternacao;
+        private List<ListaBuscaHistorico> _lstVacinaVermifugo;
         public ListaConsulta LstHistorico;
         public string DataI { get; set; }
         public string DataF { get; set; }
@@ -84,8 +84,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
 
         private String RetornaQueryQuantidadeRegistroAgendamento()
         {
-            String select = "select * from tb_petshopagendamento";
-            return select;
+            return "select * from tb_petshopagendamento";
         }
 
         public DataTable PesquisaAgendamento(DateTime? datainicial, DateTime? dataf, String nomeanimal, String codigodono, String nomedono, String pacote, String agendamento)
@@ -101,7 +100,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             {
                 if (pacote == "Todos")
                 {
-                    _dt = RetornaQueryPesquisaTodosClinica(datainicial, dataf, nomeanimal, codigodono, nomedono, pacote);
+                    _dt = PesquisaTodosClinica(datainicial, dataf, nomeanimal, codigodono, nomedono, pacote);
                 }
                 else
                 {
@@ -164,8 +163,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                 select += " and datainicial <= @datafinal";
             }
 
-            string queryRetorno = select + groupBy + orderBy;
-            return queryRetorno;
+            return select + groupBy + orderBy;
         }
 
         private String RetornaQueryPesquisaConsultaClinica(DateTime? datainicial, DateTime? dataf, String nomeanimal, String codigodono, String nomedono, String pacote)
@@ -351,20 +349,20 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         /// charged rows (cobrado = 't') is nonzero. Rows keep that section order; they are not
         /// re-sorted by date across sections.
         /// </summary>
-        private DataTable RetornaQueryPesquisaTodosClinica(DateTime? datainicial, DateTime? dataf, String nomeanimal, String codigodono, String nomedono, String pacote)
+        private DataTable PesquisaTodosClinica(DateTime? datainicial, DateTime? dataf, String nomeanimal, String codigodono, String nomedono, String pacote)
         {
             string select = "";
-            string query = "";
+            string orderBy = "";
             // Dates are rendered day-first with pt-BR culture, so DataConsulta holds a string such
             // as 05/03/yyyy rather than a DateTime. Sorting that column as text will not follow
             // calendar order.
             CultureInfo cult = new CultureInfo("pt-BR");
             DataTable dataTable = new DataTable();
-            DataTable dataTable1 = new DataTable();
+            DataTable dataTableHistorico = new DataTable();
             // These queries run through a separate AcPostgreSqlBase instance, on the same shared
             // static Command that the parameters below are added to.
             _objCon = new AcPostgreSqlBase();
-            items = items1 = items2 = items3 = null;
+            _lstCirurgia = _lstExame = _lstInternacao = _lstVacinaVermifugo = null;
 
             if (pacote == "Todos")
             {
@@ -378,7 +376,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                     {
                         Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
                         select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data as dataconsulta, hora as horaconsulta, motivo as diagnostico, observacao, valoranestesista, cobrado, valorcirurgia from tb_petshopcirurgia where nomepet like @nomepet and cobrado = 't'";
-                        query = " order by dataconsulta asc";
+                        orderBy = " order by dataconsulta asc";
                         if (nomedono != "")
                         {
                             Command.Parameters.AddWithValue("@nomedono", "%" + nomedono.ToUpper() + "%");
@@ -397,12 +395,12 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                             select += " and data <= @datafinal";
                         }
 
-                        dataTable = _objCon.RunQueryTableSql(select + query);
+                        dataTable = _objCon.RunQueryTableSql(select + orderBy);
 
                         // Field<double> throws when the column is DBNull. valoranestesista and
                         // valorcirurgia must therefore be non-null in every charged surgery row
                         // returned. The same applies to Field<DateTime> on the date column.
-                        items = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
+                        _lstCirurgia = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
                         {
                             NomePet = linha.Field<string>("nomepet"),
                             NomeDonoPet = linha.Field<string>("nomedono"),
@@ -421,7 +419,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                     if (qtdCirurgia != 0)
                     {
                         select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data as dataconsulta, hora as horaconsulta, motivo, observacao, valoranestesista, cobrado, valorcirurgia from tb_petshopcirurgia where cobrado = 't'";
-                        query = " order by dataconsulta asc";
+                        orderBy = " order by dataconsulta asc";
                         if (nomeanimal != "")
                         {
                             Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
@@ -446,11 +444,11 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                             select += " and data <= @datafinal";
                         }
 
-                        dataTable = _objCon.RunQueryTableSql(select + query);
+                        dataTable = _objCon.RunQueryTableSql(select + orderBy);
 
                         // Unlike the branch above, this one reads the reason from the "motivo"
                         // column, because this query does not alias it to diagnostico.
-                        items = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
+                        _lstCirurgia = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
                         {
                             NomePet = linha.Field<string>("nomepet"),
                             NomeDonoPet = linha.Field<string>("nomedono"),
@@ -471,7 +469,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                     if (qtdExame != 0)
                     {
                         select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, motivo, observacao, encaminhamentoexame, cobrado, valorexame from tb_petshopexame where cobrado = 't'";
-                        query = " order by data asc";
+                        orderBy = " order by data asc";
                         if (nomeanimal != "")
                         {
                             Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
@@ -496,9 +494,9 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                             select += " and data <= @datafinal";
                         }
 
-                        dataTable = _objCon.RunQueryTableSql(select + query);
+                        dataTable = _objCon.RunQueryTableSql(select + orderBy);
 
-                        items1 = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
+                        _lstExame = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
                         {
                             NomePet = linha.Field<string>("nomepet"),
                             NomeDonoPet = linha.Field<string>("nomedono"),
@@ -516,7 +514,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                     if (qtdExame != 0)
                     {
                         select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, motivo, observacao, encaminhamentoexame, cobrado, valorexame from tb_petshopexame where cobrado = 't'";
-                        query = " order by data asc";
+                        orderBy = " order by data asc";
                         if (nomeanimal != "")
                         {
                             Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
@@ -541,9 +539,9 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                             select += " and data <= @datafinal";
                         }
 
-                        dataTable = _objCon.RunQueryTableSql(select + query);
+                        dataTable = _objCon.RunQueryTableSql(select + orderBy);
 
-                        items1 = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
+                        _lstExame = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
                         {
                             NomePet = linha.Field<string>("nomepet"),
                             NomeDonoPet = linha.Field<string>("nomedono"),
@@ -563,7 +561,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                     if (qtdInternacao != 0)
                     {
                         select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, medicacao, motivo, horamedicacao, observacao, alta, horaalta, cobrado, valorinternacao from tb_petshopinternacao where cobrado = 't'";
-                        query = " order by data asc";
+                        orderBy = " order by data asc";
                         if (nomeanimal != "")
                         {
                             Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
@@ -588,9 +586,9 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                             select += " and data <= @datafinal";
                         }
 
-                        dataTable = _objCon.RunQueryTableSql(select + query);
+                        dataTable = _objCon.RunQueryTableSql(select + orderBy);
 
-                        items2 = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
+                        _lstInternacao = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
                         {
                             NomePet = linha.Field<string>("nomepet"),
                             NomeDonoPet = linha.Field<string>("nomedono"),
@@ -608,7 +606,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                     if (qtdInternacao != 0)
                     {
                         select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, data, hora, medicacao, motivo, horamedicacao, observacao, alta, horaalta, cobrado, valorinternacao from tb_petshopinternacao where cobrado = 't'";
-                        query = " order by data asc";
+                        orderBy = " order by data asc";
                         if (nomeanimal != "")
                         {
                             Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
@@ -633,9 +631,9 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                             select += " and data <= @datafinal";
                         }
 
-                        dataTable = _objCon.RunQueryTableSql(select + query);
+                        dataTable = _objCon.RunQueryTableSql(select + orderBy);
 
-                        items2 = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
+                        _lstInternacao = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
                         {
                             NomePet = linha.Field<string>("nomepet"),
                             NomeDonoPet = linha.Field<string>("nomedono"),
@@ -655,7 +653,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                     if (qtdVacinaVermifugacao != 0)
                     {
                         select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, datavacinavermifugo, proxvacinavermifugo, hora, observacao, cobrado, valortotal from tb_petshopvacinavermifugo where cobrado = 't'";
-                        query = " order by datavacinavermifugo asc";
+                        orderBy = " order by datavacinavermifugo asc";
                         if (nomeanimal != "")
                         {
                             Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
@@ -680,11 +678,11 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                             select += " and datavacinavermifugo <= @datafinal";
                         }
 
-                        dataTable = _objCon.RunQueryTableSql(select + query);
+                        dataTable = _objCon.RunQueryTableSql(select + orderBy);
 
                         // Vaccine rows carry no time or reason in this history, so "-" is written
                         // instead of leaving the cells empty.
-                        items3 = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
+                        _lstVacinaVermifugo = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
                         {
                             NomePet = linha.Field<string>("nomepet"),
                             NomeDonoPet = linha.Field<string>("nomedono"),
@@ -702,7 +700,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                     if (qtdVacinaVermifugacao != 0)
                     {
                         select = "select id, idpet, idagendamento, nomepet, iddono, nomedono, datavacinavermifugo, proxvacinavermifugo, hora, observacao, cobrado, valortotal from tb_petshopvacinavermifugo where cobrado = 't'";
-                        query = " order by datavacinavermifugo asc";
+                        orderBy = " order by datavacinavermifugo asc";
                         if (nomeanimal != "")
                         {
                             Command.Parameters.AddWithValue("@nomepet", "%" + nomeanimal.ToUpper() + "%");
@@ -727,11 +725,11 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                             select += " and datavacinavermifugo <= @datafinal";
                         }
 
-                        dataTable = _objCon.RunQueryTableSql(select + query);
+                        dataTable = _objCon.RunQueryTableSql(select + orderBy);
 
                         // Same projection as the name-filtered branch, so both produce rows of
                         // identical shape for ConvertToDataTable.
-                        items3 = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
+                        _lstVacinaVermifugo = dataTable.AsEnumerable().Select(linha => new ListaBuscaHistorico
                         {
                             NomePet = linha.Field<string>("nomepet"),
                             NomeDonoPet = linha.Field<string>("nomedono"),
@@ -743,14 +741,14 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                         }).ToList();
                     }
                 }
-                // items..items3 are cleared at the start of each call. A section whose count is
+                // The four lists are cleared at the start of each call. A section whose count is
                 // zero leaves its list null, and ConvertToDataTable skips it.
-                dataTable1 = ConvertToDataTable(items, items1, items2, items3);
+                dataTableHistorico = ConvertToDataTable(_lstCirurgia, _lstExame, _lstInternacao, _lstVacinaVermifugo);
             }
 
             // HasFill decides between a table and null. Callers must handle null when every
             // section was empty.
-            return HasFill(dataTable1) ? dataTable1 : null;
+            return HasFill(dataTableHistorico) ? dataTableHistorico : null;
         }
 
         private static string LiteralTexto(string valor)
@@ -765,7 +763,6 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         {
             string select = "";
             string orderBy = " order by datainicial asc";
-            string query = "";
 
             // "Finalizado" lists delivered bookings (status 'Entregue'). "Em Andamento" lists
             // every other status.
@@ -828,7 +825,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                 }
             }
 
-            return query = select + orderBy;
+            return select + orderBy;
         }
 
         /// <summary>

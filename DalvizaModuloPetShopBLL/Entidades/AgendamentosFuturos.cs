@@ -62,7 +62,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                                                            "datainicial, totalagendamento, liberado, horarioagendamento from tb_petshopagendamento " +
                                                            "where idpet = idpet and status <> 'Finalizado'";
 
-            const string ordenarPorNomeAnimal = " order by datainicial asc";
+            const string ordenarPorDataInicial = " order by datainicial asc";
 
             if (nomeanimal != "")
             {
@@ -95,7 +95,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             }
 
 
-            return queryPesquisaAgendFuturo + ordenarPorNomeAnimal;
+            return queryPesquisaAgendFuturo + ordenarPorDataInicial;
         }
         #endregion Metodos
     }

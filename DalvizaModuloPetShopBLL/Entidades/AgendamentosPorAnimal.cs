@@ -82,7 +82,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             var queryPesquisaAgendAnimal = "select id, idpet, idplanoagendamento, nomepet, iddono, nomedono, pacote, datainicial, totalagendamento, tipoagendamento, liberado " +
                                                                       "from tb_petshopagendamento where idpet = idpet and liberado = 'f' ";
 
-            const string ordenarPorNomeAnimal = " order by datainicial asc";
+            const string ordenarPorDataInicial = " order by datainicial asc";
 
             if (nomeanimal != "")
             {
@@ -119,7 +119,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             }
 
             // The ordering goes last because ORDER BY must follow every WHERE condition.
-            return queryPesquisaAgendAnimal + ordenarPorNomeAnimal;
+            return queryPesquisaAgendAnimal + ordenarPorDataInicial;
         }
 
 

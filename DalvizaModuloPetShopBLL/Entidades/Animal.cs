@@ -128,8 +128,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
 
         private string RetornaQueryQuantidadeRegistroPet()
         {
-            var queryQuantidadeRegistroPet = "select * from tb_petshopanimal";
-            return queryQuantidadeRegistroPet;
+            return "select * from tb_petshopanimal";
         }
 
         public void SelecionaPorIdAnimal()

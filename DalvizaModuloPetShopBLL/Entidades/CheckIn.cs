@@ -117,10 +117,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         /// </summary>
         public int InserirCheckOut()
         {
-            PostgreSqlBase ent = new PostgreSqlBase();
-            // The result of RunNonQuerySql is converted to int as the value returned to the
-            // caller.
-            return Convert.ToInt32(ent.RunNonQuerySql(QueryInserirCheckOut, Banco, Command));
+            return new PostgreSqlBase().RunNonQuerySql(QueryInserirCheckOut, Banco, Command);
         }
         #endregion
 

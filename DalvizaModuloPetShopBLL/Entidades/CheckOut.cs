@@ -103,8 +103,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         /// </summary>
         public int InserirCheckOut()
         {
-            PostgreSqlBase ent = new PostgreSqlBase();
-            return Convert.ToInt32(ent.RunNonQuerySql(QueryInserir, Banco, Command));
+            return new PostgreSqlBase().RunNonQuerySql(QueryInserir, Banco, Command);
         }
         #endregion
 

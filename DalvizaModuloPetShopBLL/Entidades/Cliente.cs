@@ -76,8 +76,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
 
         private string RetornaQueryQuantidadeRegistroCliente()
         {
-            string qBuscaClienteQuantidadeRegistros = "select * from tb020";
-            return qBuscaClienteQuantidadeRegistros;
+            return "select * from tb020";
         }
 
 

@@ -56,7 +56,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         {
             get { return "select codigo, t1_text4, margem1  from tb041 where upper(t1_text4) like @desc and campo5 = 'PETSHOP'";}
         }
-        protected string QueryPesquisarAgendamento
+        protected string QueryPesquisaPet
         {
             // There is no upper() here, so the uppercased @desc matches only pet and owner names
             // stored in uppercase.
@@ -79,7 +79,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         {
             get { return "select t1_text5,t1_text6 from tb020 where t1_text1 = @id"; }
         }
-        protected string QuerySelecionaPorId
+        protected string QuerySelecionarPorIdEmpresa
         {
             get { return "select * from tb005 where t1_text1 = @id"; }
         }
@@ -106,7 +106,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         public void SelecionarPorIdEmpresa()
         {
             PostgreSqlBase.Command.Parameters.AddWithValue("@id", IdEmpresa);
-            SelecionarPorId(QuerySelecionaPorId, PostgreSqlBase.Command);
+            SelecionarPorId(QuerySelecionarPorIdEmpresa, PostgreSqlBase.Command);
         }
 
         public override void SelecionaPorIdAgendamento()
@@ -175,8 +175,8 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             else
             {
                 PostgreSqlBase.Command.Parameters.AddWithValue("@desc", "%" + param.ToUpper() + "%");
-                if (tipoBusca == "Todos") { return QueryPesquisarAgendamento; }
-                else { return QueryPesquisarAgendamento; }
+                if (tipoBusca == "Todos") { return QueryPesquisaPet; }
+                else { return QueryPesquisaPet; }
             }
         }
 

@@ -304,21 +304,16 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         }
 
         /// <summary>
-        /// The int returned by RunNonQuerySql is passed to Convert.ToInt32; the caller stores it as
-        /// Id and returns it as the quote code.
+        /// The caller stores the int returned by RunNonQuerySql as Id and returns it.
         /// </summary>
         public override int Inserir()
         {
-            var codigo = Convert.ToInt32(new PostgreSqlBase().RunNonQuerySql(QueryInserir, Banco, Command));
-
-            return codigo;
+            return new PostgreSqlBase().RunNonQuerySql(QueryInserir, Banco, Command);
         }
 
         public int InserirDetail()
         {
-            var codigo = Convert.ToInt32(new PostgreSqlBase().RunNonQuerySql(QueryInserirDetail, Banco, Command));
-
-            return codigo;
+            return new PostgreSqlBase().RunNonQuerySql(QueryInserirDetail, Banco, Command);
         }
 
         /// <summary>

@@ -121,9 +121,7 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
             Command.Parameters.AddWithValue("cobrado", ent.Cobrado);
             Command.Parameters.AddWithValue("idagendamento", ent.IdAgendamento);
 
-            var retorno = Atualizar(QueryAtualizaCobrado);
-
-            return retorno;
+            return Atualizar(QueryAtualizaCobrado);
         }
     }
 }

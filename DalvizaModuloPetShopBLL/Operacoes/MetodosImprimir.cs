@@ -161,9 +161,7 @@ namespace Dalviza.ModuloPetShop.BLL.Operacoes
             {
                 pd.PrinterSettings.PrinterName = CaminhoImpressora;
 
-                PageSettings pagesettings = new PageSettings();
-               
-                pd.DefaultPageSettings = pagesettings;
+                pd.DefaultPageSettings = new PageSettings();
                 // Only this method sets landscape. ImprimirA4Retrato keeps the default
                 // orientation.
                 pd.DefaultPageSettings.Landscape = true;
@@ -185,9 +183,7 @@ namespace Dalviza.ModuloPetShop.BLL.Operacoes
             {
                 pd.PrinterSettings.PrinterName = CaminhoImpressora;
 
-                PageSettings pagesettings = new PageSettings();
-
-                pd.DefaultPageSettings = pagesettings;
+                pd.DefaultPageSettings = new PageSettings();
                 
                 pd.PrinterSettings.PrintRange = PrintRange.AllPages;
                 _mCurrentPageIndex = 0;
@@ -212,9 +208,9 @@ namespace Dalviza.ModuloPetShop.BLL.Operacoes
             // rewind them, so Metafile would find no data without this seek.
             stream.Seek(0, SeekOrigin.Begin);
 
-            using(Metafile special = new Metafile(stream))
+            using(Metafile pageImage = new Metafile(stream))
             {
-                e.Graphics.DrawImage(special, e.PageBounds);
+                e.Graphics.DrawImage(pageImage, e.PageBounds);
             }
 
             _streamAtual++;

@@ -37,10 +37,10 @@ namespace Dalviza.ModuloPetShop.BLL.Report
         {
             var metodos = new MetodosImprimir();
             var rep = new LocalReport { ReportPath = AppDomain.CurrentDomain.BaseDirectory + "\\Report\\RptEutanasia.rdlc"};
-            var dtsReceituario = Conversao.ConvertObjToDataTable(new object[] { _objEutanasia });
+            var dtsEutanasia = Conversao.ConvertObjToDataTable(new object[] { _objEutanasia });
             // The name must match the dataset in RptEutanasia.rdlc.
-            var rdsDiaria = new ReportDataSource { Value = dtsReceituario, Name = "DSEutanasia" };
-            rep.DataSources.Add(rdsDiaria);
+            var rdsEutanasia = new ReportDataSource { Value = dtsEutanasia, Name = "DSEutanasia" };
+            rep.DataSources.Add(rdsEutanasia);
             metodos.ExportarA4Intreira(rep);
             // Uses the impReceituario printer, shared with the prescription; this call receives
             // the report itself, unlike Print.

@@ -22,7 +22,7 @@ namespace Dalviza.ModuloPetShop.BLL.Report
         {
             // A new entity on every call, so nothing carries over from an earlier prescription.
             _objReceituario = new Receituario();
-            _objReceituario.IdAgendamento = Convert.ToInt32(idAgendamento);
+            _objReceituario.IdAgendamento = idAgendamento;
             PreencheReceituario();
             ProcessaReceituario(_objReceituario);
         }
@@ -33,8 +33,8 @@ namespace Dalviza.ModuloPetShop.BLL.Report
             var rep = new LocalReport { ReportPath = AppDomain.CurrentDomain.BaseDirectory + "\\Report\\RptReceituario.rdlc"};
             var dtsReceituario = Conversao.ConvertObjToDataTable(new object[] { objReceituario });
             // The name must match the dataset in RptReceituario.rdlc.
-            var rdsDiaria = new ReportDataSource { Value = dtsReceituario, Name = "DSReceituario" };
-            rep.DataSources.Add(rdsDiaria);
+            var rdsReceituario = new ReportDataSource { Value = dtsReceituario, Name = "DSReceituario" };
+            rep.DataSources.Add(rdsReceituario);
             metodos.ExportarA4(rep);
             // Uses the impReceituario printer, shared with the euthanasia form.
             metodos.ImprimirA4(rep, ConfigurationManager.AppSettings["impReceituario"]);
