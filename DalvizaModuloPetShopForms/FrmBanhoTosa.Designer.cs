@@ -30,7 +30,7 @@ namespace Dalviza.ModuloPetShop.Forms
             this.lgEmAndamento = new System.Windows.Forms.PictureBox();
             this.lgFinalizado = new System.Windows.Forms.PictureBox();
             this.lblFinalizado = new System.Windows.Forms.Label();
-            this.lblSecagem = new System.Windows.Forms.Label();
+            this.lblEmAtendimento = new System.Windows.Forms.Label();
             this.lblAguardando = new System.Windows.Forms.Label();
             this.lblAnimaisAguardando = new System.Windows.Forms.Label();
             this.panel3 = new System.Windows.Forms.Panel();
@@ -199,15 +199,15 @@ namespace Dalviza.ModuloPetShop.Forms
             this.lblFinalizado.TabIndex = 86;
             this.lblFinalizado.Text = "PET PRONTO";
             // 
-            // lblSecagem
+            // lblEmAtendimento
             // 
-            this.lblSecagem.AutoSize = true;
-            this.lblSecagem.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblSecagem.Location = new System.Drawing.Point(503, 498);
-            this.lblSecagem.Name = "lblSecagem";
-            this.lblSecagem.Size = new System.Drawing.Size(146, 17);
-            this.lblSecagem.TabIndex = 84;
-            this.lblSecagem.Text = "EM ATENDIMENTO";
+            this.lblEmAtendimento.AutoSize = true;
+            this.lblEmAtendimento.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEmAtendimento.Location = new System.Drawing.Point(503, 498);
+            this.lblEmAtendimento.Name = "lblEmAtendimento";
+            this.lblEmAtendimento.Size = new System.Drawing.Size(146, 17);
+            this.lblEmAtendimento.TabIndex = 84;
+            this.lblEmAtendimento.Text = "EM ATENDIMENTO";
             // 
             // lblAguardando
             // 
@@ -505,7 +505,7 @@ namespace Dalviza.ModuloPetShop.Forms
             this.Controls.Add(this.pbxFinalizado);
             this.Controls.Add(this.lblAgendamento);
             this.Controls.Add(this.lblFinalizado);
-            this.Controls.Add(this.lblSecagem);
+            this.Controls.Add(this.lblEmAtendimento);
             this.Controls.Add(this.lblAguardando);
             this.Controls.Add(this.pbxPassoInicial);
             this.Controls.Add(this.pbxAguardando);
@@ -545,7 +545,7 @@ namespace Dalviza.ModuloPetShop.Forms
         private System.Windows.Forms.PictureBox lgEmAndamento;
         private System.Windows.Forms.PictureBox lgFinalizado;
         private System.Windows.Forms.Label lblFinalizado;
-        private System.Windows.Forms.Label lblSecagem;
+        private System.Windows.Forms.Label lblEmAtendimento;
         private System.Windows.Forms.Label lblAguardando;
         private System.Windows.Forms.Label lblAnimaisAguardando;
         private System.Windows.Forms.Panel panel3;

@@ -181,9 +181,9 @@ namespace Dalviza.ModuloPetShop.Forms
 
             // Cells are looked up by column Name, not by data field: "donocod" is bound to iddono
             // and "idAgendado" to id.
-            int dono = Convert.ToInt32(dgvAnimaisAgendados.CurrentRow.Cells["donocod"].Value);
+            int idDono = Convert.ToInt32(dgvAnimaisAgendados.CurrentRow.Cells["donocod"].Value);
             int idAgendamento = Convert.ToInt32(dgvAnimaisAgendados.CurrentRow.Cells["idAgendado"].Value);
-            FrmAnimaisAgendados frm = new FrmAnimaisAgendados(idAgendamento, dono);           
+            FrmAnimaisAgendados frm = new FrmAnimaisAgendados(idAgendamento, idDono);           
             if (dgvAnimaisAgendados.CurrentRow != null)
                 _objBanhoTosa.IdAgendamento = idAgendamento;
             _objBanhoTosa.SelecionaPorIdAgendamento();

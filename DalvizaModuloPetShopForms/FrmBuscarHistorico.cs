@@ -26,12 +26,12 @@ namespace Dalviza.ModuloPetShop.Forms
         {
             InitializeComponent();
         }
-        public FrmBuscarHistorico(string _nomePet, int _codAgendamento, string _operacao)
+        public FrmBuscarHistorico(string nomePet, int codAgendamento, string operacao)
         {
             InitializeComponent();
-            this.Pet = _nomePet;
-            this.CodAgendamento = _codAgendamento;
-            this.Operacao = _operacao;
+            this.Pet = nomePet;
+            this.CodAgendamento = codAgendamento;
+            this.Operacao = operacao;
         }
         #endregion
 
@@ -87,7 +87,6 @@ namespace Dalviza.ModuloPetShop.Forms
         {
             var nomePet = txtNomePet.Text.ToUpper();
             var literalNomePet = LiteralTexto(nomePet);
-            var nomeDono = txtNomeDono.Text.ToUpper();
             var idAgendamento = CodAgendamento.ToString();
             var pet = Pet != null ? LiteralTexto(Pet) : null;
             var cult = new System.Globalization.CultureInfo("pt-BR");
@@ -360,35 +359,35 @@ namespace Dalviza.ModuloPetShop.Forms
             return "E'" + valor.Replace("\\", "\\\\").Replace("'", "''") + "'";
         }
 
-        public DataTable ConvertToDataTable(List<ListaBuscaHistorico> lstBuscaHistorico, List<ListaBuscaHistorico> lstBuscaHistorico1, List<ListaBuscaHistorico> lstBuscaHistorico2, List<ListaBuscaHistorico> lstBuscaHistorico3)
+        public DataTable ConvertToDataTable(List<ListaBuscaHistorico> lstCirurgia, List<ListaBuscaHistorico> lstExame, List<ListaBuscaHistorico> lstInternacao, List<ListaBuscaHistorico> lstVacinaVermifugo)
         {
             PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(typeof(ListaBuscaHistorico));
             DataTable table = new DataTable();
             foreach (PropertyDescriptor prop in properties)
                 table.Columns.Add(prop.Name, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType);
 
-            foreach (ListaBuscaHistorico item in lstBuscaHistorico)
+            foreach (ListaBuscaHistorico item in lstCirurgia)
             {
                 DataRow row = table.NewRow();
                 foreach (PropertyDescriptor prop in properties)
                     row[prop.Name] = prop.GetValue(item) ?? DBNull.Value;
                 table.Rows.Add(row);
             }
-            foreach (ListaBuscaHistorico item in lstBuscaHistorico1)
+            foreach (ListaBuscaHistorico item in lstExame)
             {
                 DataRow row = table.NewRow();
                 foreach (PropertyDescriptor prop in properties)
                     row[prop.Name] = prop.GetValue(item) ?? DBNull.Value;
                 table.Rows.Add(row);
             }
-            foreach (ListaBuscaHistorico item in lstBuscaHistorico2)
+            foreach (ListaBuscaHistorico item in lstInternacao)
             {
                 DataRow row = table.NewRow();
                 foreach (PropertyDescriptor prop in properties)
                     row[prop.Name] = prop.GetValue(item) ?? DBNull.Value;
                 table.Rows.Add(row);
             }
-            foreach (ListaBuscaHistorico item in lstBuscaHistorico3)
+            foreach (ListaBuscaHistorico item in lstVacinaVermifugo)
             {
                 DataRow row = table.NewRow();
                 foreach (PropertyDescriptor prop in properties)

@@ -29,7 +29,7 @@ namespace Dalviza.ModuloPetShop.Forms
             this.nomeanimal = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dono = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pelagem = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.espececie = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.especie = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.raca = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.sexoMacho = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.sexo_femea = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -80,7 +80,7 @@ namespace Dalviza.ModuloPetShop.Forms
             this.cmbEspecie = new System.Windows.Forms.ComboBox();
             this.lblEspecie = new System.Windows.Forms.Label();
             this.txtPorte = new System.Windows.Forms.TextBox();
-            this.lblApelido = new System.Windows.Forms.Label();
+            this.lblPorte = new System.Windows.Forms.Label();
             this.lblRaca = new System.Windows.Forms.Label();
             this.lblPelagem = new System.Windows.Forms.Label();
             this.lblNomeAnimal = new System.Windows.Forms.Label();
@@ -169,7 +169,7 @@ namespace Dalviza.ModuloPetShop.Forms
             this.nomeanimal,
             this.dono,
             this.pelagem,
-            this.espececie,
+            this.especie,
             this.raca,
             this.sexoMacho,
             this.sexo_femea,
@@ -217,12 +217,12 @@ namespace Dalviza.ModuloPetShop.Forms
             this.pelagem.Name = "pelagem";
             this.pelagem.ReadOnly = true;
             // 
-            // espececie
+            // especie
             // 
-            this.espececie.DataPropertyName = "especie";
-            this.espececie.HeaderText = "Espécie";
-            this.espececie.Name = "espececie";
-            this.espececie.ReadOnly = true;
+            this.especie.DataPropertyName = "especie";
+            this.especie.HeaderText = "Espécie";
+            this.especie.Name = "especie";
+            this.especie.ReadOnly = true;
             // 
             // raca
             // 
@@ -562,7 +562,7 @@ namespace Dalviza.ModuloPetShop.Forms
             this.pnlDadosAnimal.Controls.Add(this.cmbEspecie);
             this.pnlDadosAnimal.Controls.Add(this.lblEspecie);
             this.pnlDadosAnimal.Controls.Add(this.txtPorte);
-            this.pnlDadosAnimal.Controls.Add(this.lblApelido);
+            this.pnlDadosAnimal.Controls.Add(this.lblPorte);
             this.pnlDadosAnimal.Controls.Add(this.lblRaca);
             this.pnlDadosAnimal.Controls.Add(this.lblPelagem);
             this.pnlDadosAnimal.Controls.Add(this.lblNomeAnimal);
@@ -742,15 +742,15 @@ namespace Dalviza.ModuloPetShop.Forms
             this.txtPorte.Size = new System.Drawing.Size(144, 23);
             this.txtPorte.TabIndex = 2;
             // 
-            // lblApelido
+            // lblPorte
             // 
-            this.lblApelido.AutoSize = true;
-            this.lblApelido.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblApelido.Location = new System.Drawing.Point(789, 26);
-            this.lblApelido.Name = "lblApelido";
-            this.lblApelido.Size = new System.Drawing.Size(42, 17);
-            this.lblApelido.TabIndex = 22;
-            this.lblApelido.Text = "Porte";
+            this.lblPorte.AutoSize = true;
+            this.lblPorte.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPorte.Location = new System.Drawing.Point(789, 26);
+            this.lblPorte.Name = "lblPorte";
+            this.lblPorte.Size = new System.Drawing.Size(42, 17);
+            this.lblPorte.TabIndex = 22;
+            this.lblPorte.Text = "Porte";
             // 
             // lblRaca
             // 
@@ -976,7 +976,7 @@ namespace Dalviza.ModuloPetShop.Forms
         private System.Windows.Forms.DataGridViewTextBoxColumn nomeanimal;
         private System.Windows.Forms.DataGridViewTextBoxColumn dono;
         private System.Windows.Forms.DataGridViewTextBoxColumn pelagem;
-        private System.Windows.Forms.DataGridViewTextBoxColumn espececie;
+        private System.Windows.Forms.DataGridViewTextBoxColumn especie;
         private System.Windows.Forms.DataGridViewTextBoxColumn raca;
         private System.Windows.Forms.DataGridViewTextBoxColumn sexoMacho;
         private System.Windows.Forms.DataGridViewTextBoxColumn sexo_femea;
@@ -1018,7 +1018,7 @@ namespace Dalviza.ModuloPetShop.Forms
         private System.Windows.Forms.ComboBox cmbEspecie;
         private System.Windows.Forms.Label lblEspecie;
         private System.Windows.Forms.TextBox txtPorte;
-        private System.Windows.Forms.Label lblApelido;
+        private System.Windows.Forms.Label lblPorte;
         private System.Windows.Forms.Label lblRaca;
         private System.Windows.Forms.Label lblPelagem;
         private System.Windows.Forms.Label lblNomeAnimal;

@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Dalviza.ModuloPetShop.BLL.Entidades;
@@ -265,7 +264,6 @@ namespace Dalviza.ModuloPetShop.Forms
         private void PreencheDetalhesAnimal()
         {
             _objAnimal = new Animal();
-            CultureInfo ci = new CultureInfo("pt-BR");
             // txtCodigoAnimal must already hold a number. It stays empty when the search grid had
             // no row, and then there is nothing to load.
             if (txtCodigoAnimal.Text == string.Empty) return;

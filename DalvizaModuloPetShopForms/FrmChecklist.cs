@@ -216,47 +216,47 @@ namespace Dalviza.ModuloPetShop.Forms
     private void AdicionaCheckOut()
     {
 
-      CheckOut _objCheckOut = new CheckOut();
+      CheckOut objCheckOut = new CheckOut();
       OpCheckList op = new OpCheckList();
 
-      _objCheckOut.IdAgendamentoCheckOut = Convert.ToInt32(txtIdAgendamento.Text);
+      objCheckOut.IdAgendamentoCheckOut = Convert.ToInt32(txtIdAgendamento.Text);
 
       if (chkCarrapatoOut.Checked)
       {
-        _objCheckOut.CarrapatoCheckOut = true;
+        objCheckOut.CarrapatoCheckOut = true;
       }
       if (chkPulgaOut.Checked)
       {
-        _objCheckOut.PulgaCheckOut = true;
+        objCheckOut.PulgaCheckOut = true;
       }
       if (chkVermeOut.Checked)
       {
-        _objCheckOut.VermeCheckOut = true;
+        objCheckOut.VermeCheckOut = true;
       }
       if (chkUnhasGrandesOut.Checked)
       {
-        _objCheckOut.UnhasCompridasCheckOut = true;
+        objCheckOut.UnhasCompridasCheckOut = true;
       }
       if (chkLesaoOut.Checked)
       {
-        _objCheckOut.LesaoCheckOut = true;
+        objCheckOut.LesaoCheckOut = true;
       }
       if (chkNosOut.Checked)
       {
-        _objCheckOut.NosCheckOut = true;
+        objCheckOut.NosCheckOut = true;
       }
       if (chkDentesOut.Checked)
       {
-        _objCheckOut.DentesCheckOut = true;
+        objCheckOut.DentesCheckOut = true;
       }
       if (chkOuvidosOut.Checked)
       {
-        _objCheckOut.OuvidosCheckOut = true;
+        objCheckOut.OuvidosCheckOut = true;
       }
 
-      _objCheckOut.OutrosCheckOut = txtObsCheckout.Text;
+      objCheckOut.OutrosCheckOut = txtObsCheckout.Text;
 
-      if (op.InserirCheckOut(_objCheckOut) == 1)
+      if (op.InserirCheckOut(objCheckOut) == 1)
       {
         try
         {
@@ -279,9 +279,9 @@ namespace Dalviza.ModuloPetShop.Forms
         if (Mensagem.ShowQuestion("Deseja realizar a impressão do comprovante de Entrega?") == DialogResult.Yes)
         {
 
-          CheckListReport crt = new CheckListReport();
+          CheckListReport objCheckListReport = new CheckListReport();
 
-          crt.ImprimeCheckList(_objCheckOut.IdAgendamentoCheckOut);
+          objCheckListReport.ImprimeCheckList(objCheckOut.IdAgendamentoCheckOut);
         }
 
         // The status becomes "Entregue" only when the appointment was passed in as "Finalizado".
@@ -321,27 +321,27 @@ namespace Dalviza.ModuloPetShop.Forms
     /// </summary>
     private void PreencheCheckList()
     {
-      CheckIn _objCheckIn = new CheckIn();
+      CheckIn objCheckIn = new CheckIn();
 
-      _objCheckIn.IdAgendamentoCheckIn = Convert.ToInt32(txtIdAgendamento.Text);
+      objCheckIn.IdAgendamentoCheckIn = Convert.ToInt32(txtIdAgendamento.Text);
 
-      _objCheckIn.SelecionaPorIdAgendamento();
-      _objCheckIn.StartReader();
+      objCheckIn.SelecionaPorIdAgendamento();
+      objCheckIn.StartReader();
 
-      if (_objCheckIn.Reader.HasRows)
+      if (objCheckIn.Reader.HasRows)
       {
         // Each column is read as text and parsed. "True" and "False" parse, but a null column
         // gives "" and Convert.ToBoolean throws.
-        chkCarrapatoIn.Checked = Convert.ToBoolean(_objCheckIn.Reader["carrapato"].ToString());
-        chkPulgaIn.Checked = Convert.ToBoolean(_objCheckIn.Reader["pulga"].ToString());
-        chkVermeIn.Checked = Convert.ToBoolean(_objCheckIn.Reader["verme"].ToString());
-        chkUnhasGrandesIn.Checked = Convert.ToBoolean(_objCheckIn.Reader["unhas_grandes"].ToString());
-        chkLesaoIn.Checked = Convert.ToBoolean(_objCheckIn.Reader["lesao"].ToString());
-        chkNosIn.Checked = Convert.ToBoolean(_objCheckIn.Reader["nos"].ToString());
-        chkDentesIn.Checked = Convert.ToBoolean(_objCheckIn.Reader["dentes"].ToString());
-        chkOuvidosIn.Checked = Convert.ToBoolean(_objCheckIn.Reader["ouvidos"].ToString());
+        chkCarrapatoIn.Checked = Convert.ToBoolean(objCheckIn.Reader["carrapato"].ToString());
+        chkPulgaIn.Checked = Convert.ToBoolean(objCheckIn.Reader["pulga"].ToString());
+        chkVermeIn.Checked = Convert.ToBoolean(objCheckIn.Reader["verme"].ToString());
+        chkUnhasGrandesIn.Checked = Convert.ToBoolean(objCheckIn.Reader["unhas_grandes"].ToString());
+        chkLesaoIn.Checked = Convert.ToBoolean(objCheckIn.Reader["lesao"].ToString());
+        chkNosIn.Checked = Convert.ToBoolean(objCheckIn.Reader["nos"].ToString());
+        chkDentesIn.Checked = Convert.ToBoolean(objCheckIn.Reader["dentes"].ToString());
+        chkOuvidosIn.Checked = Convert.ToBoolean(objCheckIn.Reader["ouvidos"].ToString());
 
-        txtObsCheckin.Text = _objCheckIn.Reader["outros"].ToString();
+        txtObsCheckin.Text = objCheckIn.Reader["outros"].ToString();
       }
     }
 

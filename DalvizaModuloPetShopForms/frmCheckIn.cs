@@ -71,7 +71,7 @@ namespace Dalviza.ModuloPetShop.Forms
 
         private void AdicionaCheckIn()
         {
-            var objChecklist = new OpCheckList();
+            var objOpCheckList = new OpCheckList();
             objCheckIn.IdAgendamentoCheckIn = Convert.ToInt32(txtIdAgendamento.Text);
             var idagendamento = objCheckIn.IdAgendamentoCheckIn;
 
@@ -97,12 +97,12 @@ namespace Dalviza.ModuloPetShop.Forms
             if (ultimoidagendamento == txtIdAgendamento.Text)
             {
                 //Codígo para atualizar Check List selecionado;
-                objChecklist.AtualizaCheckIn(objCheckIn);
+                objOpCheckList.AtualizaCheckIn(objCheckIn);
             }
             else
             {
                 // Any result other than 1 leaves the form open with no message.
-                if (objChecklist.InserirCheckIn(objCheckIn) == 1)
+                if (objOpCheckList.InserirCheckIn(objCheckIn) == 1)
                 {
                     // A print error is shown but does not stop the fields being cleared and the
                     // form closed.

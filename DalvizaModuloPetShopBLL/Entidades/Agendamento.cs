@@ -833,16 +833,16 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
         /// public property of ListaBuscaHistorico. Rows are appended list by list, in argument
         /// order. A null list is skipped; an empty one adds nothing.
         /// </summary>
-        public DataTable ConvertToDataTable(List<ListaBuscaHistorico> lstBuscaHistorico, List<ListaBuscaHistorico> lstBuscaHistorico1, List<ListaBuscaHistorico> lstBuscaHistorico2, List<ListaBuscaHistorico> lstBuscaHistorico3)
+        public DataTable ConvertToDataTable(List<ListaBuscaHistorico> lstCirurgia, List<ListaBuscaHistorico> lstExame, List<ListaBuscaHistorico> lstInternacao, List<ListaBuscaHistorico> lstVacinaVermifugo)
         {
             PropertyDescriptorCollection props = TypeDescriptor.GetProperties(typeof(ListaBuscaHistorico));
             DataTable dataTable = new DataTable();
             foreach (PropertyDescriptor prop in props)
                 dataTable.Columns.Add(prop.Name, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType);
 
-            if (lstBuscaHistorico != null)
+            if (lstCirurgia != null)
             {
-                foreach (ListaBuscaHistorico ent in lstBuscaHistorico)
+                foreach (ListaBuscaHistorico ent in lstCirurgia)
                 {
                     DataRow row = dataTable.NewRow();
                     foreach (PropertyDescriptor prop in props)
@@ -851,9 +851,9 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                 }
             }
 
-            if (lstBuscaHistorico1 != null)
+            if (lstExame != null)
             {
-                foreach (ListaBuscaHistorico ent in lstBuscaHistorico1)
+                foreach (ListaBuscaHistorico ent in lstExame)
                 {
                     DataRow row = dataTable.NewRow();
                     foreach (PropertyDescriptor prop in props)
@@ -862,9 +862,9 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                 }
             }
 
-            if (lstBuscaHistorico2 != null)
+            if (lstInternacao != null)
             {
-                foreach (ListaBuscaHistorico ent in lstBuscaHistorico2)
+                foreach (ListaBuscaHistorico ent in lstInternacao)
                 {
                     DataRow row = dataTable.NewRow();
                     foreach (PropertyDescriptor prop in props)
@@ -873,9 +873,9 @@ namespace Dalviza.ModuloPetShop.BLL.Entidades
                 }
             }
 
-            if (lstBuscaHistorico3 != null)
+            if (lstVacinaVermifugo != null)
             {
-                foreach (ListaBuscaHistorico ent in lstBuscaHistorico3)
+                foreach (ListaBuscaHistorico ent in lstVacinaVermifugo)
                 {
                     DataRow row = dataTable.NewRow();
                     foreach (PropertyDescriptor prop in props)
