@@ -137,7 +137,7 @@ namespace Dalviza.ModuloPetShop.Forms
             lblDia.Text = Convert.ToString(dia);
             lblDia.ForeColor = SystemColors.WindowText;
             var culture = new System.Globalization.CultureInfo("pt-Br");
-            var diaSemana = Convert.ToString(culture.DateTimeFormat.GetDayName(DateTime.Now.DayOfWeek));
+            var diaSemana = culture.DateTimeFormat.GetDayName(DateTime.Now.DayOfWeek);
             diaSemana = char.ToUpper(diaSemana[0]) + diaSemana.Substring(1);
             lblDiaSemana.Text = diaSemana;
             int mes;
@@ -947,7 +947,7 @@ namespace Dalviza.ModuloPetShop.Forms
             _objAgendamento = new Agendamento();
             lblDia.Text = monthCalendar1.SelectionRange.Start.Day.ToString();
             System.Globalization.CultureInfo culture = new System.Globalization.CultureInfo("pt-Br");
-            var diaSemana = Convert.ToString(culture.DateTimeFormat.GetDayName(monthCalendar1.SelectionRange.Start.DayOfWeek));
+            var diaSemana = culture.DateTimeFormat.GetDayName(monthCalendar1.SelectionRange.Start.DayOfWeek);
             diaSemana = char.ToUpper(diaSemana[0]) + diaSemana.Substring(1);
             lblDiaSemana.Text = diaSemana;
             int mes = monthCalendar1.SelectionRange.Start.Month;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Dalviza.ModuloPetShop.DAL.BancoDeDados.PostgreSQL;
-using Dalviza.ModuloPetShop.DAL.BancoDeDados.PostgreSQL;
 
 namespace Dalviza.ModuloPetShop.BLL.Entidades
 {

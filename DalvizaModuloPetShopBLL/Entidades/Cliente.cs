@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Data;
 using Dalviza.ModuloPetShop.DAL.BancoDeDados.PostgreSQL;
-using Dalviza.ModuloPetShop.DAL.BancoDeDados.PostgreSQL;
 
 namespace Dalviza.ModuloPetShop.BLL.Entidades
 {
