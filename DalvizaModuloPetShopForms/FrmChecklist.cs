@@ -403,14 +403,14 @@ namespace Dalviza.ModuloPetShop.Forms
         int hMenu = GetSystemMenu(hWnd, false);
 
         // Get the index count of the number of menu items on the Form Menu.
-        int MenuItemCount = GetMenuItemCount(hMenu);
+        int menuItemCount = GetMenuItemCount(hMenu);
 
         // Remove the Close button from the Form Menu.
-        RemoveMenu(hMenu, MenuItemCount - 1, MF_BYPOSITION | MF_DISABLED);
-        // Removes by position from the end, last item first, so index MenuItemCount - 2 still
+        RemoveMenu(hMenu, menuItemCount - 1, MF_BYPOSITION | MF_DISABLED);
+        // Removes by position from the end, last item first, so index menuItemCount - 2 still
         // points at the same item. With 7 items, positions 6 and then 5 are removed. This takes
         // the Close entry and the item just above it off the system menu.
-        RemoveMenu(hMenu, MenuItemCount - 2, MF_BYPOSITION | MF_DISABLED);
+        RemoveMenu(hMenu, menuItemCount - 2, MF_BYPOSITION | MF_DISABLED);
 
         // Redraw the menu to display the changes.
         DrawMenuBar(hWnd);
