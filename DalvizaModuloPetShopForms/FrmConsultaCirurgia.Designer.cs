@@ -1,11 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Data.Common;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using Dalviza.ModuloPetShop.BLL.Entidades;
-using Dalviza.ModuloPetShop.DAL.BancoDeDados.PostgreSQL;
 
 
 namespace Dalviza.ModuloPetShop.Forms
