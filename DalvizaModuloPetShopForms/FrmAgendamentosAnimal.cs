@@ -312,7 +312,7 @@ namespace Dalviza.ModuloPetShop.Forms
                         _objGeraCobranca.ValorAgendamento = Convert.ToDouble(row.Cells["totalservico"].Value.ToString());
                         _objOpAgendAnimal.GeraHeader(_objGeraCobranca);
                         int adicionados = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select COUNT(idagendamento) from tb_petshopservicoadicionado where idagendamento = '" + _objGeraCobranca.IdAgendamento + "'"));
-                        var idservico = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select min(id) from tb_petshopservicoadicionado where idagendamento = '" + _objGeraCobranca.IdAgendamento + "'"));
+                        var idservico = Convert.ToInt32(_objCon.RunNonQueryScalarSql("select coalesce(min(id), 0) from tb_petshopservicoadicionado where idagendamento = '" + _objGeraCobranca.IdAgendamento + "'"));
                         // Service items are fetched by id, each one the appointment's next id from
                         // the lowest. For example, ids 10, 11 and 14 with 3 items read 10, 11 and 14.
                         for (var i = 0; i < adicionados; i++)

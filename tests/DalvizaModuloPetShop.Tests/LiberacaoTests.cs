@@ -131,6 +131,28 @@ namespace DalvizaModuloPetShop.Tests
         }
 
         [Fact]
+        public void LiberaMarcadoSemServicosComOutroQueTem()
+        {
+            // O TOTO não tem serviços adicionados: ganha só o cabeçalho e o número da cobrança.
+            using (var telas = new Telas(DialogResult.OK, DialogResult.No, DialogResult.No))
+            {
+                NaLiberacao(telas, f =>
+                {
+                    Filtra(f, "", "", "", false);
+                    Marca(Telas.Controle<DataGridView>(f, "dgvAgendamentosPorAnimal"), 0);
+                    Marca(Telas.Controle<DataGridView>(f, "dgvAgendamentosPorAnimal"), 1);
+                    Telas.Clique(Telas.Controle<Button>(f, "btnConfirmaAgendAnimal"));
+                });
+
+                Assert.Equal("Agendamento Liberado e Cobrança gerada com Sucesso !" + Environment.NewLine + Environment.NewLine + "Cobrança número: 100.", telas.Mensagens.First());
+                Assert.Equal("REX|t|100,TOTO|t|100", Banco.Escalar("select string_agg(concat_ws('|', nomepet, liberado, codorcamento), ',' order by id) from tb_petshopagendamento"));
+                Assert.Equal(2L, Banco.Escalar("select count(*) from tb060_1"));
+                Assert.Equal("100|101|BANHO|40,100|102|TOSA|50",
+                    Banco.Escalar("select string_agg(concat_ws('|', campo1, campo3, campo11, campo9), ',' order by campo3) from tb060_2"));
+            }
+        }
+
+        [Fact]
         public void TotaisDaSelecaoACadaPesquisa()
         {
             using (var telas = new Telas())
