@@ -107,6 +107,18 @@ namespace DalvizaModuloPetShop.Tests
             }
         }
 
+        /// <summary>Marca o REX e o TOTO na lista sem filtro e confirma.</summary>
+        private static void LiberaOsDois(Telas telas)
+        {
+            NaLiberacao(telas, f =>
+            {
+                Filtra(f, "", "", "", false);
+                Marca(Telas.Controle<DataGridView>(f, "dgvAgendamentosPorAnimal"), 0);
+                Marca(Telas.Controle<DataGridView>(f, "dgvAgendamentosPorAnimal"), 1);
+                Telas.Clique(Telas.Controle<Button>(f, "btnConfirmaAgendAnimal"));
+            });
+        }
+
         [Fact]
         public void LiberaDoisMarcadosComOsServicosDeCadaUm()
         {
@@ -116,13 +128,7 @@ namespace DalvizaModuloPetShop.Tests
             Banco.Escalar("insert into tb_petshopservicoadicionado(idagendamento, codigoservico, descricao, valor) values (" + _rex + ", 103, 'PERFUME', 10)");
             using (var telas = new Telas(DialogResult.OK, DialogResult.No, DialogResult.No))
             {
-                NaLiberacao(telas, f =>
-                {
-                    Filtra(f, "", "", "", false);
-                    Marca(Telas.Controle<DataGridView>(f, "dgvAgendamentosPorAnimal"), 0);
-                    Marca(Telas.Controle<DataGridView>(f, "dgvAgendamentosPorAnimal"), 1);
-                    Telas.Clique(Telas.Controle<Button>(f, "btnConfirmaAgendAnimal"));
-                });
+                LiberaOsDois(telas);
 
                 Assert.Equal(3, telas.Mensagens.Count);
                 Assert.Equal("100|101|BANHO|40,100|102|TOSA|50,100|103|PERFUME|10,100|201|HIDRATACAO|40",
@@ -136,13 +142,7 @@ namespace DalvizaModuloPetShop.Tests
             // O TOTO não tem serviços adicionados: ganha só o cabeçalho e o número da cobrança.
             using (var telas = new Telas(DialogResult.OK, DialogResult.No, DialogResult.No))
             {
-                NaLiberacao(telas, f =>
-                {
-                    Filtra(f, "", "", "", false);
-                    Marca(Telas.Controle<DataGridView>(f, "dgvAgendamentosPorAnimal"), 0);
-                    Marca(Telas.Controle<DataGridView>(f, "dgvAgendamentosPorAnimal"), 1);
-                    Telas.Clique(Telas.Controle<Button>(f, "btnConfirmaAgendAnimal"));
-                });
+                LiberaOsDois(telas);
 
                 Assert.Equal("Agendamento Liberado e Cobrança gerada com Sucesso !" + Environment.NewLine + Environment.NewLine + "Cobrança número: 100.", telas.Mensagens.First());
                 Assert.Equal("REX|t|100,TOTO|t|100", Banco.Escalar("select string_agg(concat_ws('|', nomepet, liberado, codorcamento), ',' order by id) from tb_petshopagendamento"));
